@@ -2,11 +2,9 @@ using System;
 using System.Windows.Forms;
 
 using Consulteur_PdT.BDD;
-using Consulteur_PdT.EC2;
 using Consulteur_PdT.Consultation_bénéficiaires.Fiche_administrative.AMC;
 using Consulteur_PdT.Consultation_bénéficiaires.Fiche_administrative.Attestation_papier;
 using Consulteur_PdT.IHM.Consultation_bénéficiaires.Fiche_administrative;
-using Consulteur_PdT.LectBDD;
 using Consulteur_PdT.Validation;
 
 namespace Consulteur_PdT

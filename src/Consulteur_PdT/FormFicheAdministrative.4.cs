@@ -8,7 +8,6 @@ using Consulteur_PdT.Consultation_bénéficiaires.Fiche_administrative.AMC;
 using Consulteur_PdT.Consultation_bénéficiaires.Fiche_administrative;
 using Consulteur_PdT.Consultation_bénéficiaires.Fiche_administrative.Attestation_papier;
 using Consulteur_PdT.Validation;
-using Consulteur_PdT.Trace;
 using Consulteur_PdT.IHM;
 using Consulteur_PdT.IHM.Consultation_bénéficiaires.Fiche_administrative;
 

@@ -502,9 +502,9 @@ namespace Consulteur_PdT.BDD
                 switch (type)
                 {
                     // The V1 settings file is read by line position: line 1 holds
-                    // AlwaysUseDefaultData and line 2 the data folder. A shorter file makes the
+                    // the COM port and line 2 the data folder. A shorter file makes the
                     // method return an empty string.
-                    case TypeParamV1.AlwaysUseDefaultData: return cle[0];
+                    case TypeParamV1.COM: return cle[0];
                     case TypeParamV1.RepertoireDonnees: return cle[1];
                     default: return string.Empty;
                 }

@@ -16,13 +16,6 @@ namespace Consulteur_PdT.BDD
         Specialite,
     }
     /// <summary>
-    /// L'action à apporter à un champ en base de données :
-    ///     Remplacer : on efface l'ancienne valeur et on la remplace par la nouvelle valeur
-    ///     Demander : si la l'ancienne valeur est vide, on la remplace par la nouvelle valeur directement, sinon on demande à l'opérateur de valider le remplacement de la valeur
-    ///     Aucune : on ne fait aucun changement sur le champ de la base de données
-    /// </summary>
-    public enum TypeAction { Remplacer, Demander, Conserver, Aucune };
-    /// <summary>
     /// Beneficiaire is 0, so a default TypeObjetBDD means Beneficiaire: this enum has no "none"
     /// member.
     /// </summary>

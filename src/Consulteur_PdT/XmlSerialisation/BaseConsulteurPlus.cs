@@ -1,5 +1,3 @@
-namespace Consulteur_PdT.XmlSerialisation
-{
     using System.Xml.Serialization;
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "2.0.50727.42")]
@@ -1520,4 +1518,3 @@ namespace Consulteur_PdT.XmlSerialisation
             }
         }
     }
-}

@@ -34,7 +34,7 @@ namespace Consulteur_PdT.IHM.Caisses {
                Text = "ConsulteurPdT - Modification de caisse";
                break;
 
-            case TypeFormSaisieCaisse.Ajout:
+            case TypeFormSaisieCaisse.Saisie:
                Text = "ConsulteurPdT - Ajout de caisse";
                break;
 

@@ -1,7 +1,6 @@
 using Consulteur_PdT.IHM;
 using Consulteur_PdT.KitIntegrateur;
 using Consulteur_PdT.Validation;
-using proto.Utile;
 
 namespace Consulteur_PdT.Consultation_bénéficiaires.Fiche_administrative.AMC
 {

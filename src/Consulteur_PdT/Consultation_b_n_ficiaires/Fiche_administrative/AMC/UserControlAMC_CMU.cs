@@ -4,7 +4,6 @@ using System.Windows.Forms;
 using Consulteur_PdT.IHM;
 using Consulteur_PdT.KitIntegrateur;
 using Consulteur_PdT.Validation;
-using proto.Utile;
 
 namespace Consulteur_PdT.Consultation_bénéficiaires.Fiche_administrative.AMC
 {

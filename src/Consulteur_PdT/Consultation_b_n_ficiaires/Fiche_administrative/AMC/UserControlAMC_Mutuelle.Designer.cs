@@ -55,7 +55,7 @@ namespace Consulteur_PdT.Consultation_bénéficiaires.Fiche_administrative.AMC
             this.labelServiceAssocie = new System.Windows.Forms.Label();
             this.labelTypeServicesAssocies = new System.Windows.Forms.Label();
             this.labelCodeAiguillageSTS = new System.Windows.Forms.Label();
-            this.userControlIdentificationMutuelle = new Consulteur_PdT.Consultation_bénéficiaires.Fiche_administrative.AMC.UserControlIdentificationMutuelle();
+            this.userControlIdentificationMutuelle = new Consulteur_PdT.Consultation_bénéficiaires.Fiche_administrative.UserControlIdentificationMutuelle();
             this.userControlPeriodeDeDroitsMutuelle = new Consulteur_PdT.Consultation_bénéficiaires.Fiche_administrative.AMC.UserControlPeriodeDeDroits();
             this.userControlPeriodeDeDroitsCMU = new Consulteur_PdT.Consultation_bénéficiaires.Fiche_administrative.AMC.UserControlPeriodeDeDroits();
             this.toolTipInfo = new System.Windows.Forms.ToolTip(this.components);

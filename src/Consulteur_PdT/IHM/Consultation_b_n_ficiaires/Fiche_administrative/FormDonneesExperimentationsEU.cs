@@ -3,7 +3,6 @@ using System.Windows.Forms;
 
 using Consulteur_PdT.KitIntegrateur;
 using Consulteur_PdT.Validation;
-using proto.Utile;
 
 namespace Consulteur_PdT.IHM.Consultation_bénéficiaires.Fiche_administrative
 {

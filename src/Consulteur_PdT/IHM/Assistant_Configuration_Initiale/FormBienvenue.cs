@@ -1,0 +1,8 @@
+// SQUELETTE : à remplacer par la vraie classe.
+namespace Consulteur_PdT.IHM.Assistant_Configuration_Initiale
+{
+    public class FormBienvenue : System.Windows.Forms.Form
+    {
+        
+    }
+}
