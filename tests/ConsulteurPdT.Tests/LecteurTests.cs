@@ -1,0 +1,107 @@
+using System;
+using System.ComponentModel;
+using System.IO;
+using System.Reflection;
+using System.Threading;
+using Consulteur_PdT;
+using Consulteur_PdT.KitIntegrateur;
+using Consulteur_PdT.SLoader;
+using Xunit;
+
+namespace ConsulteurPdT.Tests
+{
+    /// <summary>
+    /// The reader jobs through AccesKitInteg (static) and the reader stand-ins of stubs/, on a private
+    /// reader state (LECTEUR_ETAT) starting as a copy of the one shipped beside the program.
+    /// </summary>
+    [Collection("Lecteur")]
+    public class LecteurTests
+    {
+        static readonly string dossier = Path.Combine(Path.GetTempPath(), "lecteur-" + Guid.NewGuid().ToString("N"));
+        static readonly string etat = Path.Combine(dossier, "etat");
+
+        static LecteurTests()
+        {
+            Directory.CreateDirectory(Path.Combine(dossier, "Temp"));
+            Directory.CreateDirectory(etat);
+            Environment.SetEnvironmentVariable("LECTEUR_ETAT", etat);
+            // The dumps go to a private Temp folder rather than the one shared beside the settings file.
+            typeof(AccesKitInteg).GetField("adpTemp", BindingFlags.NonPublic | BindingFlags.Static).SetValue(null, Path.Combine(dossier, "Temp"));
+            AccesKitInteg.InitFirstTime(new AppConfig { Lecteur_KitIntegrateur = Path.Combine(Outils.DossierProgramme, FormGeneral.rfpDechargeur) });
+            Assert.True(AccesSLoader.Init());
+        }
+
+        public LecteurTests()
+        {
+            foreach (string f in Directory.GetFiles(etat)) File.Delete(f);
+            foreach (string f in new[] { "port.txt", "version.txt" })
+                File.Copy(Path.Combine(Outils.DossierProgramme, "Lecteur", f), Path.Combine(etat, f));
+        }
+
+        static string Port { get { return File.ReadAllText(Path.Combine(etat, "port.txt")).Trim(); } }
+
+        /// <summary>A record of the reader's layout: identity fields, and the last field of the record.</summary>
+        static string Enregistrement(string prenom, string naissance, string qualite)
+        {
+            char[] e = new string(' ', 2877).ToCharArray();
+            foreach (var (position, valeur) in new[] { (100, "1750375123456"), (634, "MARTIN"), (659, prenom), (674, naissance), (686, qualite), (2866, "EXP" + prenom) })
+                valeur.CopyTo(0, e, position, valeur.Length);
+            return new string(e);
+        }
+
+        static Beneficiaire[] Lire(Func<bool> operation)
+        {
+            object resultat = null;
+            var fini = new ManualResetEventSlim();
+            RunWorkerCompletedEventHandler h = (s, e) => { resultat = e.Result; fini.Set(); };
+            AccesKitInteg.BackgroundWorker.RunWorkerCompleted += h;
+            try
+            {
+                Assert.True(operation());
+                Assert.True(fini.Wait(60000));
+            }
+            finally { AccesKitInteg.BackgroundWorker.RunWorkerCompleted -= h; }
+            return resultat as Beneficiaire[];
+        }
+
+        [Fact]
+        public void UneCarteEstLueEtUneVisiteEstRapatriee()
+        {
+            Assert.True(AccesKitInteg.Init(Port));
+            Assert.Equal(Port, AccesKitInteg.GetCurrentCOM());
+
+            File.WriteAllLines(Path.Combine(etat, "carte.txt"), new[] { Enregistrement("PAUL", "15/03/1975", "Assure"), Enregistrement("LEA", "02/09/2012", "Enfant") });
+            Beneficiaire[] lus = Lire(AccesKitInteg.LireCarteVitale);
+            Assert.Equal(2, lus.Length);
+            Assert.Equal("1750375123456", lus[1].DonneesFamille.InformationsFamille.NIR_ASS);
+            Assert.Equal("MARTIN", lus[1].DonneesBeneficiaire.InformationsBeneficiaire.NOM_USG_BEN);
+            Assert.Equal("LEA", lus[1].DonneesBeneficiaire.InformationsBeneficiaire.PRM_USG_BEN);
+            Assert.Equal("02/09/2012", lus[1].DonneesBeneficiaire.InformationsBeneficiaire.NAIS_BEN);
+            Assert.Equal("Enfant", lus[1].DonneesBeneficiaire.InformationsBeneficiaire.BEN_QLT);
+            Assert.Equal("EXPPAUL", lus[0].DonneesProtegees.DonneesExperimentationsEuropeennesBeneficiaire.ASS_ACT_EXP_B);
+            // The reader stamps the reading.
+            Assert.Equal(DateTime.Today, AccesKitInteg.GetDate(lus[0].DonneesConsultation.DATE_ENREG));
+
+            // A home visit leaves the records in the reader's memory.
+            File.WriteAllLines(Path.Combine(etat, "memoire.txt"), new[] { Enregistrement("PAUL", "15/03/1975", "Assure"), Enregistrement("LEA", "02/09/2012", "Enfant"), Enregistrement("ZOE", "01/01/2015", "Enfant") });
+            ConfigCarteVitale config = AccesKitInteg.LireConfiguration(false);
+            Assert.Equal(3, byte.Parse(config.NBR_ENR));
+            Assert.False(AccesSLoader.NeedsUpdate(config.NUM_VER_APP));
+
+            Beneficiaire[] rapatries = Lire(AccesKitInteg.RetourDeVisite);
+            Assert.Equal(new[] { "PAUL", "LEA", "ZOE" }, Array.ConvertAll(rapatries, b => b.DonneesBeneficiaire.InformationsBeneficiaire.PRM_USG_BEN));
+            Assert.Equal(0, byte.Parse(AccesKitInteg.LireConfiguration(false).NBR_ENR));
+        }
+
+        [Fact]
+        public void UnPortInconnuOuUnLecteurTropAncienSontSignales()
+        {
+            AccesKitInteg.Init("COM99");
+            Assert.Equal(string.Empty, AccesKitInteg.GetCurrentCOM());
+
+            AccesKitInteg.Init(Port);
+            File.WriteAllText(Path.Combine(etat, "version.txt"), "0100");
+            Assert.Equal("0000", AccesKitInteg.LireConfiguration(false).NUM_VER_APP);
+        }
+    }
+}
