@@ -29,8 +29,8 @@ namespace Consulteur_PdT.SLoader
         public static bool UpdateLecteur(string portCOM)
         {
             Process p = new Process();
-            p.StartInfo.WorkingDirectory = rdpSLoader;
-            p.StartInfo.FileName = rfpSLoader;
+            p.StartInfo.WorkingDirectory = Path.GetFullPath(rdpSLoader);
+            p.StartInfo.FileName = Path.GetFullPath(rdpSLoader + rfpSLoader);
             p.StartInfo.Arguments = " -nPort=" + portCOM;
             p.Start();
 
