@@ -141,7 +141,7 @@ namespace Consulteur_PdT.IHM.Assistant_Configuration_Initiale
             this.labelMessage.Size = new System.Drawing.Size( 430, 80 );
             this.labelMessage.TabIndex = 0;
             this.labelMessage.Text = "Branchez votre lecteur, allumez-le et vérifiez qu'il affiche 'ATTENTE ORDRE'.\n\n"
-                + "Choisissez ensuite le port sur lequel il est branché (le port du lecteur est marqué d'une *), "
+                + "Choisissez ensuite le port sur lequel il est branché, "
                 + "puis cliquez sur \"Suivant\" : le lecteur sera interrogé sur ce port.";
             // 
             // labelPort
