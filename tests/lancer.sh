@@ -1,5 +1,9 @@
 #!/bin/bash
-# Construit et lance les tests sous Xvfb et Mono.
+# Installe ce qui manque (Mono, Xvfb, libgdiplus, gcc, CUPS), construit et lance les tests sous Xvfb et Mono.
 set -eo pipefail
 cd "$(dirname "$0")/.."
+if ! command -v mono >/dev/null || ! command -v xvfb-run >/dev/null || ! command -v cupsd >/dev/null || ! command -v gcc >/dev/null; then
+  apt-get update -q
+  DEBIAN_FRONTEND=noninteractive apt-get install -y -q mono-complete xvfb xauth libgdiplus cups cups-pdf gcc
+fi
 xvfb-run -a env MONO_IOMAP=all dotnet test tests/ConsulteurPdT.Tests --blame-hang-timeout 120s
