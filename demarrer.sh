@@ -8,4 +8,4 @@ dossier=/usr/share/Sybeno/Consulteur_PDT
 mkdir -p "$dossier/Temp"
 [ -f "$dossier/ConsulteurPdT.exe.config" ] || cp src/bin/Debug/Parametres.config "$dossier/ConsulteurPdT.exe.config"
 cd src/bin/Debug
-MONO_IOMAP=all exec mono ConsulteurPdT.exe "$@"
+LANG=fr_FR.UTF-8 MONO_IOMAP=all exec mono ConsulteurPdT.exe "$@"

@@ -6,4 +6,4 @@ if ! command -v mono >/dev/null || ! command -v xvfb-run >/dev/null || ! command
   apt-get update -q
   DEBIAN_FRONTEND=noninteractive apt-get install -y -q mono-complete xvfb xauth libgdiplus cups cups-pdf gcc
 fi
-xvfb-run -a env MONO_IOMAP=all dotnet test tests/ConsulteurPdT.Tests --blame-hang-timeout 120s
+xvfb-run -a env LANG=fr_FR.UTF-8 MONO_IOMAP=all dotnet test tests/ConsulteurPdT.Tests --blame-hang-timeout 120s
