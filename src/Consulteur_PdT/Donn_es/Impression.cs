@@ -185,11 +185,13 @@ namespace Consulteur_PdT.Données
 
             // 80 units are kept clear above the bottom for the footer. Example: a printable height
             // of 1169 gives positionMaxi = 1089.
-            positionMaxi = (int)ev.PageSettings.PrintableArea.Height - 80;
+            // Mono leaves PrintableArea empty: the whole page is then the printable area.
+            RectangleF zone = ev.PageSettings.PrintableArea.IsEmpty ? (RectangleF)ev.PageBounds : ev.PageSettings.PrintableArea;
+            positionMaxi = (int)zone.Height - 80;
 
-            absoluteTab_Center = (int)ev.PageSettings.PrintableArea.Width / 2;
+            absoluteTab_Center = (int)zone.Width / 2;
             absoluteTab_Origin = 5;
-            absoluteTab_End = (int)ev.PageSettings.PrintableArea.Width - 5;
+            absoluteTab_End = (int)zone.Width - 5;
             absoluteTab_Field = absoluteTab_Origin + 40;
             // Data values start at a fixed 240 from the left edge, whatever the label length.
             // Labels wider than about 195 units overlap the value.
@@ -316,7 +318,8 @@ namespace Consulteur_PdT.Données
             int lineCount = 0;
             int characterCount = 0;
             // Permet de calculer la taille de la zone pour des données multi-lignes
-            SizeF layout = new SizeF((right - left), 0);
+            // (hauteur sans limite : sous Mono, une hauteur 0 ne compte aucune ligne)
+            SizeF layout = new SizeF((right - left), float.MaxValue);
             currentTaskParams.Graphics.MeasureString(textToDraw, font, layout, new StringFormat(), out characterCount, out lineCount);
             return new RectangleF(left, top, layout.Width, lineCount * sautLigne);
         }

@@ -1,8 +1,16 @@
-// SQUELETTE : à remplacer par la vraie classe.
+using System.Windows.Forms;
+
 namespace Consulteur_PdT.IHM.Consultation_bénéficiaires
 {
-    public class FormLectureCarteVitale : System.Windows.Forms.Form
+    /// <summary>
+    /// Avertissement affiché avant une lecture de carte Vitale tant que Avertissement_LectureCarteVitale est actif.
+    /// OK continue, Annuler arrête, Ignore continue sans plus avertir (choix enregistré par l'appelant).
+    /// </summary>
+    public partial class FormLectureCarteVitale : Form
     {
-        
+        public FormLectureCarteVitale()
+        {
+            InitializeComponent();
+        }
     }
 }

@@ -1,0 +1,125 @@
+using System;
+using System.Collections;
+using System.ComponentModel;
+using System.Drawing.Printing;
+using System.IO;
+using System.Reflection;
+using System.Windows.Forms;
+using Consulteur_PdT;
+using Consulteur_PdT.BDD;
+using Consulteur_PdT.IHM.Consultation_bénéficiaires;
+using Consulteur_PdT.KitIntegrateur;
+using Xunit;
+
+namespace ConsulteurPdT.Tests
+{
+    [Collection("BDD")]
+    public class ConsultationTests
+    {
+        static object Appeler(object objet, string methode, params object[] args)
+        {
+            return objet.GetType().GetMethod(methode, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(objet, args);
+        }
+
+        static object Champ(object objet, string nom)
+        {
+            return objet.GetType().GetField(nom, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(objet);
+        }
+
+        static Beneficiaire Benef(string nom, string datOp, string nbPerCC)
+        {
+            Beneficiaire benef = new Beneficiaire();
+            benef.BDD_ORIG_ENREG = AccesKitInteg.FALSE;
+            benef.DonneesBeneficiaire.InformationsBeneficiaire.NOM_USG_BEN = nom;
+            benef.DonneesBeneficiaire.InformationsBeneficiaire.PRM_USG_BEN = "JEANNE";
+            benef.DonneesBeneficiaire.InformationsBeneficiaire.NAIS_BEN = "21/04/1980";
+            benef.DonneesBeneficiaire.InformationsBeneficiaire.BEN_RNG = "1";
+            benef.DonneesFamille.InformationsFamille.NIR_ASS = "2800475123456";
+            benef.DonneesFamille.InformationsFamille.CLE_ASS = "12";
+            benef.DonneesFamille.DonneesCarteVitale.DAT_OP = datOp;
+            benef.DonneesProtegees.DonneesETM.NB_PER_CC = nbPerCC;
+            return benef;
+        }
+
+        static void NouvelleBase()
+        {
+            string dossier = Path.Combine(Path.GetTempPath(), "vue-" + Guid.NewGuid().ToString("N"));
+            Directory.CreateDirectory(dossier);
+            File.Copy(Path.Combine(Outils.DossierProgramme, "Template.cns"), Path.Combine(dossier, "CnsPlusIndex.cns"));
+            AccesBDD.ReInit(dossier);
+        }
+
+        [Fact]
+        public void UnRetourDeVisiteRemplaceConserveEtAjouteLesFiches()
+        {
+            NouvelleBase();
+            Beneficiaire[] enBase = { Benef("MARTIN", "01/01/2020", ""), Benef("PETIT", "01/06/2021", "") };
+            Assert.True(AccesBDD.AjouterBeneficiaires(ref enBase));
+
+            // Lu : MARTIN plus récent (Remplacer), PETIT plus ancien (Conserver), DURAND nouveau.
+            Beneficiaire[] lus = { Benef("MARTIN", "01/06/2021", ""), Benef("PETIT", "01/01/2020", ""), Benef("DURAND", "01/01/2020", "") };
+            UserControlConsultationBeneficiaires vue = new UserControlConsultationBeneficiaires();
+            ((FormTraitementEnCours)Champ(vue, "traitementEnCours")).SetProgressMode(3, AccesKitInteg.TDechBenef);
+            Appeler(vue, "BackgroundWorker_RunWorkerCompleted", null, new RunWorkerCompletedEventArgs(lus, null, false));
+
+            DataGridView grille = (DataGridView)Champ(vue, "dataGridViewListeBeneficiaires");
+            Assert.Equal(3, grille.Rows.Count);
+            Assert.Equal(enBase[0].id, grille.Rows[0].Tag);
+            Assert.Equal(enBase[1].id, grille.Rows[1].Tag);
+            Assert.Equal(3, AccesBDD.RechercherBeneficiaires(ModeRecherche.Tous, string.Empty).Length);
+            Assert.Equal("01/06/2021", AccesBDD.LireBeneficiaire(enBase[0].id).DonneesFamille.DonneesCarteVitale.DAT_OP);
+            Assert.Equal("01/06/2021", AccesBDD.LireBeneficiaire(enBase[1].id).DonneesFamille.DonneesCarteVitale.DAT_OP);
+        }
+
+        [Fact]
+        public void LaMiseAJourConflictuelleRangeChaqueConflitSelonLeChoix()
+        {
+            ArrayList conflits = new ArrayList(), conserver = new ArrayList(), remplacer = new ArrayList();
+            foreach (string nom in new[] { "MARTIN", "PETIT" })
+            {
+                MiseAJourConflictuelle MAJ = new MiseAJourConflictuelle();
+                MAJ.objetBase = Benef(nom, "01/01/2020", "1");
+                MAJ.objetLecteur = Benef(nom, "01/06/2021", "");
+                conflits.Add(MAJ);
+            }
+            FormMiseAJourConflictuelle form = new FormMiseAJourConflictuelle();
+            form.InitializeView(conflits, ref conserver, ref remplacer);
+            ((DataGridView)Champ(form, "dataGridViewConflits"))["columnRemplacer", 1].Value = true;
+            Appeler(form, "buttonValider_Click", null, EventArgs.Empty);
+            Assert.Equal(new[] { conflits[0] }, conserver.ToArray());
+            Assert.Equal(new[] { conflits[1] }, remplacer.ToArray());
+
+            // Fermée sans valider : tout est conservé.
+            conserver.Clear(); remplacer.Clear();
+            form = new FormMiseAJourConflictuelle();
+            form.InitializeView(conflits, ref conserver, ref remplacer);
+            ((DataGridView)Champ(form, "dataGridViewConflits"))["columnRemplacer", 1].Value = true;
+            Appeler(form, "FormMiseAJourConflictuelle_FormClosing", null, new FormClosingEventArgs(CloseReason.UserClosing, false));
+            Assert.Equal(2, conserver.Count);
+            Assert.Empty(remplacer);
+        }
+
+        [Fact]
+        public void LaFicheSImprimeSurPlusieursPagesSelonLesOptions()
+        {
+            // Il faut une imprimante par défaut (tests/imprimante.sh) ; la caisse est cherchée en base.
+            NouvelleBase();
+            AppConfig config = new AppConfig();
+            Beneficiaire benef = Benef("MARTIN", "01/06/2021", "");
+            benef.BDD_COMMENT_BEN = string.Join("\n", new string[40]).Replace("\n", "Ligne de commentaire\n");
+            int[] pages = new int[2];
+            for (int i = 0; i < 2; i++)
+            {
+                FormImpression form = new FormImpression();
+                form.InitializeView(config, benef);
+                PrintDocument document = (PrintDocument)Champ(form, "printDocument");
+                PreviewPrintController apercu = new PreviewPrintController();
+                document.PrintController = apercu;
+                document.Print();
+                pages[i] = apercu.GetPreviewPageInfo().Length;
+                config.Impr_Commentaires = false;
+            }
+            Assert.Equal(new[] { 2, 1 }, pages);
+        }
+    }
+}
