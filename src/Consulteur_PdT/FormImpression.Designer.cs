@@ -134,7 +134,7 @@ namespace Consulteur_PdT
             this.MinimumSize = new System.Drawing.Size(400, 400);
             this.Name = "FormImpression";
             this.ShowInTaskbar = false;
-            this.StartPosition = System.Windows.Forms.FormStartPosition.CenterParent;
+            this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
             this.Text = "ConsulteurPdT - Impression de la fiche administrative";
             ((System.ComponentModel.ISupportInitialize)(this.numericUpDownPage)).EndInit();
             this.ResumeLayout(false);

@@ -69,6 +69,8 @@ namespace Consulteur_PdT
         {
             if (printDialog.ShowDialog() == DialogResult.OK)
             {
+                // Sous Mono, l'aperçu laisse son contrôleur sur le document.
+                printDocument.PrintController = new StandardPrintController();
                 printDocument.Print();
                 Close();
             }

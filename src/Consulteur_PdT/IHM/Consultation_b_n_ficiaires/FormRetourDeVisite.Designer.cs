@@ -85,7 +85,7 @@ namespace Consulteur_PdT.IHM.Consultation_bénéficiaires
             this.MinimizeBox = false;
             this.Name = "FormRetourDeVisite";
             this.ShowInTaskbar = false;
-            this.StartPosition = System.Windows.Forms.FormStartPosition.CenterParent;
+            this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
             this.Text = "ConsulteurPdT - Retour de visite";
             this.ResumeLayout(false);
         }
