@@ -59,6 +59,9 @@ namespace ConsulteurPdT.Tests
             // Lu : MARTIN plus récent (Remplacer), PETIT plus ancien (Conserver), DURAND nouveau.
             Beneficiaire[] lus = { Benef("MARTIN", "01/06/2021", ""), Benef("PETIT", "01/01/2020", ""), Benef("DURAND", "01/01/2020", "") };
             UserControlConsultationBeneficiaires vue = new UserControlConsultationBeneficiaires();
+            // Appelé directement ci-dessous : désabonné du lecteur, que d'autres tests font travailler.
+            AccesKitInteg.BackgroundWorker.RunWorkerCompleted -= (RunWorkerCompletedEventHandler)Delegate.CreateDelegate(
+                typeof(RunWorkerCompletedEventHandler), vue, vue.GetType().GetMethod("BackgroundWorker_RunWorkerCompleted", BindingFlags.NonPublic | BindingFlags.Instance));
             ((FormTraitementEnCours)Champ(vue, "traitementEnCours")).SetProgressMode(3, AccesKitInteg.TDechBenef);
             Appeler(vue, "BackgroundWorker_RunWorkerCompleted", null, new RunWorkerCompletedEventArgs(lus, null, false));
 
