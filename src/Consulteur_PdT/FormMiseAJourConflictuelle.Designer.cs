@@ -42,7 +42,7 @@ namespace Consulteur_PdT
                         | System.Windows.Forms.AnchorStyles.Right)));
             this.labelMessage.Location = new System.Drawing.Point(12, 9);
             this.labelMessage.Name = "labelMessage";
-            this.labelMessage.Size = new System.Drawing.Size(768, 45);
+            this.labelMessage.Size = new System.Drawing.Size(876, 45);
             this.labelMessage.TabIndex = 2;
             this.labelMessage.Text = "Les bénéficiaires suivants sont déjà enregistrés, et seule la fiche enregistrée ou seule la carte contient des données protégées.\r\nCochez \"Remplacer\" pour remplacer la fiche enregistrée par les données de la carte ; les autres fiches sont conservées.";
             // 
@@ -66,40 +66,40 @@ namespace Consulteur_PdT
             this.dataGridViewConflits.MultiSelect = false;
             this.dataGridViewConflits.Name = "dataGridViewConflits";
             this.dataGridViewConflits.RowHeadersVisible = false;
-            this.dataGridViewConflits.Size = new System.Drawing.Size(768, 250);
+            this.dataGridViewConflits.Size = new System.Drawing.Size(876, 250);
             this.dataGridViewConflits.TabIndex = 0;
             // 
             // columnNom
             // 
-            this.columnNom.FillWeight = 20F;
+            this.columnNom.FillWeight = 15F;
             this.columnNom.HeaderText = "Nom";
             this.columnNom.Name = "columnNom";
             this.columnNom.ReadOnly = true;
             // 
             // columnPrenom
             // 
-            this.columnPrenom.FillWeight = 15F;
+            this.columnPrenom.FillWeight = 12F;
             this.columnPrenom.HeaderText = "Prénom";
             this.columnPrenom.Name = "columnPrenom";
             this.columnPrenom.ReadOnly = true;
             // 
             // columnDateNaissance
             // 
-            this.columnDateNaissance.FillWeight = 13F;
+            this.columnDateNaissance.FillWeight = 11F;
             this.columnDateNaissance.HeaderText = "Date de naissance";
             this.columnDateNaissance.Name = "columnDateNaissance";
             this.columnDateNaissance.ReadOnly = true;
             // 
             // columnFicheEnregistree
             // 
-            this.columnFicheEnregistree.FillWeight = 21F;
+            this.columnFicheEnregistree.FillWeight = 26F;
             this.columnFicheEnregistree.HeaderText = "Fiche enregistrée";
             this.columnFicheEnregistree.Name = "columnFicheEnregistree";
             this.columnFicheEnregistree.ReadOnly = true;
             // 
             // columnCarteVitale
             // 
-            this.columnCarteVitale.FillWeight = 21F;
+            this.columnCarteVitale.FillWeight = 26F;
             this.columnCarteVitale.HeaderText = "Carte Vitale";
             this.columnCarteVitale.Name = "columnCarteVitale";
             this.columnCarteVitale.ReadOnly = true;
@@ -113,7 +113,7 @@ namespace Consulteur_PdT
             // buttonValider
             // 
             this.buttonValider.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Right)));
-            this.buttonValider.Location = new System.Drawing.Point(705, 318);
+            this.buttonValider.Location = new System.Drawing.Point(813, 318);
             this.buttonValider.Name = "buttonValider";
             this.buttonValider.Size = new System.Drawing.Size(75, 31);
             this.buttonValider.TabIndex = 1;
@@ -126,14 +126,14 @@ namespace Consulteur_PdT
             this.AcceptButton = this.buttonValider;
             this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
-            this.ClientSize = new System.Drawing.Size(792, 361);
+            this.ClientSize = new System.Drawing.Size(900, 361);
             this.Controls.Add(this.labelMessage);
             this.Controls.Add(this.dataGridViewConflits);
             this.Controls.Add(this.buttonValider);
             this.Icon = ((System.Drawing.Icon)(resources.GetObject("$this.Icon")));
             this.MaximizeBox = false;
             this.MinimizeBox = false;
-            this.MinimumSize = new System.Drawing.Size(800, 400);
+            this.MinimumSize = new System.Drawing.Size(908, 400);
             this.Name = "FormMiseAJourConflictuelle";
             this.ShowInTaskbar = false;
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;

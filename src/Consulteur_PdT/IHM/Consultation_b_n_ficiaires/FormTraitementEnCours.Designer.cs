@@ -55,11 +55,12 @@ namespace Consulteur_PdT.IHM.Consultation_bénéficiaires
             // 
             this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
+            // Bordure fixée avant la taille : sinon Mono retire la barre de titre de la zone cliente.
+            this.FormBorderStyle = System.Windows.Forms.FormBorderStyle.FixedDialog;
             this.ClientSize = new System.Drawing.Size(384, 90);
             this.ControlBox = false;
             this.Controls.Add(this.labelMessage);
             this.Controls.Add(this.progressBar);
-            this.FormBorderStyle = System.Windows.Forms.FormBorderStyle.FixedDialog;
             this.Name = "FormTraitementEnCours";
             this.ShowInTaskbar = false;
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
