@@ -1,11 +1,12 @@
 #!/bin/sh
 # Construit ConsulteurPdT, installe le fichier de paramètres s'il manque, puis lance le programme
-# sous Mono depuis son dossier de sortie (où il cherche ses fichiers).
+# sous Mono depuis son dossier de sortie (où il cherche ses fichiers), l'imprimante PDF prête.
 set -e
 cd "$(dirname "$0")"
 dotnet build src/ConsulteurPdT.csproj -v q -nologo
 dossier=/usr/share/Sybeno/Consulteur_PDT
 mkdir -p "$dossier/Temp"
 [ -f "$dossier/ConsulteurPdT.exe.config" ] || cp src/bin/Debug/Parametres.config "$dossier/ConsulteurPdT.exe.config"
+./tests/imprimante.sh
 cd src/bin/Debug
 LANG=fr_FR.UTF-8 MONO_IOMAP=all exec mono ConsulteurPdT.exe "$@"

@@ -6,6 +6,7 @@ if ! command -v mono >/dev/null || ! command -v xvfb-run >/dev/null || ! command
   apt-get update -q
   DEBIAN_FRONTEND=noninteractive apt-get install -y -q mono-complete xvfb xauth libgdiplus cups cups-pdf gcc
 fi
+./tests/imprimante.sh
 xvfb-run -a env LANG=fr_FR.UTF-8 DOTNET_CLI_UI_LANGUAGE=en MONO_IOMAP=all \
   dotnet test tests/ConsulteurPdT.Tests --blame-hang-timeout 120s | tee /tmp/consulteur-tests.log
 # Ligne de bilan lisible par la CI : « N passed, N failed ».
