@@ -3,6 +3,7 @@ using System.Collections;
 using System.ComponentModel;
 using System.Drawing.Printing;
 using System.IO;
+using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
 using Consulteur_PdT;
@@ -41,27 +42,49 @@ namespace ConsulteurPdT.Tests
             return benef;
         }
 
-        static void NouvelleBase()
+        static UserControlConsultationBeneficiaires Vue()
         {
-            string dossier = Path.Combine(Path.GetTempPath(), "vue-" + Guid.NewGuid().ToString("N"));
-            Directory.CreateDirectory(dossier);
-            File.Copy(Path.Combine(Outils.DossierProgramme, "Template.cns"), Path.Combine(dossier, "CnsPlusIndex.cns"));
-            AccesBDD.ReInit(dossier);
+            UserControlConsultationBeneficiaires vue = new UserControlConsultationBeneficiaires();
+            // Appelé directement par les tests : désabonné du lecteur, que d'autres tests font travailler.
+            AccesKitInteg.BackgroundWorker.RunWorkerCompleted -= (RunWorkerCompletedEventHandler)Delegate.CreateDelegate(
+                typeof(RunWorkerCompletedEventHandler), vue, vue.GetType().GetMethod("BackgroundWorker_RunWorkerCompleted", BindingFlags.NonPublic | BindingFlags.Instance));
+            return vue;
+        }
+
+        [Fact]
+        public void LaRechercheSuitLaSaisieEtLeTriParNom()
+        {
+            Outils.NouvelleBase();
+            Beneficiaire[] enBase = { Benef("MARTINEZ", "01/01/2020", ""), Benef("DURAND", "01/01/2020", ""), Benef("MARTIN", "01/01/2020", "") };
+            enBase[1].DonneesFamille.InformationsFamille.NIR_ASS = "1700175000111";
+            Assert.True(AccesBDD.AjouterBeneficiaires(ref enBase));
+            UserControlConsultationBeneficiaires vue = Vue();
+            vue.InitializeView(new AppConfig { Performance_NDerniersJours = 3 });
+            DataGridView grille = (DataGridView)Champ(vue, "dataGridViewListeBeneficiaires");
+
+            ((RadioButton)Champ(vue, "radioButtonRechercherParNom")).Checked = true;
+            ((TextBox)Champ(vue, "textBoxRechercherParNom")).Text = "mart";
+            Appeler(vue, "buttonTrierParNom_Click", null, null);
+            Assert.Equal(2, grille.Rows.Count);
+            Assert.Equal("MARTIN", grille.Rows[0].Cells[0].Value);
+            ((RadioButton)Champ(vue, "radioButtonRechercherParNIR")).Checked = true;
+            ((TextBox)Champ(vue, "textBoxRechercherParNIR")).Text = "17001";
+            Assert.Equal(enBase[1].id, Assert.Single(grille.Rows.Cast<DataGridViewRow>()).Tag);
+            ((RadioButton)Champ(vue, "radioButtonListeComplete")).Checked = true;
+            Appeler(vue, "buttonRechercher_Click", null, null);
+            Assert.Equal(3, grille.Rows.Count);
         }
 
         [Fact]
         public void UnRetourDeVisiteRemplaceConserveEtAjouteLesFiches()
         {
-            NouvelleBase();
+            Outils.NouvelleBase();
             Beneficiaire[] enBase = { Benef("MARTIN", "01/01/2020", ""), Benef("PETIT", "01/06/2021", "") };
             Assert.True(AccesBDD.AjouterBeneficiaires(ref enBase));
 
             // Lu : MARTIN plus récent (Remplacer), PETIT plus ancien (Conserver), DURAND nouveau.
             Beneficiaire[] lus = { Benef("MARTIN", "01/06/2021", ""), Benef("PETIT", "01/01/2020", ""), Benef("DURAND", "01/01/2020", "") };
-            UserControlConsultationBeneficiaires vue = new UserControlConsultationBeneficiaires();
-            // Appelé directement ci-dessous : désabonné du lecteur, que d'autres tests font travailler.
-            AccesKitInteg.BackgroundWorker.RunWorkerCompleted -= (RunWorkerCompletedEventHandler)Delegate.CreateDelegate(
-                typeof(RunWorkerCompletedEventHandler), vue, vue.GetType().GetMethod("BackgroundWorker_RunWorkerCompleted", BindingFlags.NonPublic | BindingFlags.Instance));
+            UserControlConsultationBeneficiaires vue = Vue();
             ((FormTraitementEnCours)Champ(vue, "traitementEnCours")).SetProgressMode(3, AccesKitInteg.TDechBenef);
             Appeler(vue, "BackgroundWorker_RunWorkerCompleted", null, new RunWorkerCompletedEventArgs(lus, null, false));
 
@@ -106,7 +129,7 @@ namespace ConsulteurPdT.Tests
         public void LaFicheSImprimeSurPlusieursPagesSelonLesOptions()
         {
             // Il faut une imprimante par défaut (tests/imprimante.sh) ; la caisse est cherchée en base.
-            NouvelleBase();
+            Outils.NouvelleBase();
             AppConfig config = new AppConfig();
             Beneficiaire benef = Benef("MARTIN", "01/06/2021", "");
             benef.BDD_COMMENT_BEN = string.Join("\n", new string[40]).Replace("\n", "Ligne de commentaire\n");

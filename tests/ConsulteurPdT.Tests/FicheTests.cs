@@ -35,10 +35,7 @@ namespace ConsulteurPdT.Tests
             Thread.CurrentThread.CurrentCulture = new CultureInfo("fr-FR");
             try
             {
-                string dossier = Path.Combine(Path.GetTempPath(), "fiche-" + Guid.NewGuid().ToString("N"));
-                Directory.CreateDirectory(dossier);
-                File.Copy(Path.Combine(Outils.DossierProgramme, "Template.cns"), Path.Combine(dossier, "CnsPlusIndex.cns"));
-                AccesBDD.ReInit(dossier);
+                string dossier = Outils.NouvelleBase();
 
                 // Une fiche saisie manuellement déjà en base, rouverte comme par "Consulter".
                 Beneficiaire benef = new Beneficiaire();

@@ -15,10 +15,7 @@ namespace ConsulteurPdT.Tests
     {
         public MedecinsMutuellesTests()
         {
-            string dossier = Path.Combine(Path.GetTempPath(), "cns-" + Guid.NewGuid().ToString("N"));
-            Directory.CreateDirectory(dossier);
-            File.Copy(Path.Combine(Outils.DossierProgramme, "Template.cns"), Path.Combine(dossier, "CnsPlusIndex.cns"));
-            AccesBDD.ReInit(dossier);
+            Outils.NouvelleBase();
             ListeSpecialites.Init(Path.Combine(Outils.DossierProgramme, "ListeDesSpecialites.xml"));
         }
 
