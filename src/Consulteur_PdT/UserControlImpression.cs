@@ -295,6 +295,7 @@ namespace Consulteur_PdT {
             this.checkBoxAssure.TabIndex = 1;
             this.checkBoxAssure.Text = "       ";
             this.checkBoxAssure.UseVisualStyleBackColor = false;
+            this.checkBoxAssure.CheckedChanged += new EventHandler(this.checkBox_CheckedChanged);
             // 
             // groupBoxMedecin
             // 
@@ -317,6 +318,7 @@ namespace Consulteur_PdT {
             this.checkBoxMedecin.TabIndex = 1;
             this.checkBoxMedecin.Text = "          ";
             this.checkBoxMedecin.UseVisualStyleBackColor = false;
+            this.checkBoxMedecin.CheckedChanged += new EventHandler(this.checkBox_CheckedChanged);
             // 
             // groupBoxCaisse
             // 
@@ -339,6 +341,7 @@ namespace Consulteur_PdT {
             this.checkBoxCaisse.TabIndex = 1;
             this.checkBoxCaisse.Text = "        ";
             this.checkBoxCaisse.UseVisualStyleBackColor = false;
+            this.checkBoxCaisse.CheckedChanged += new EventHandler(this.checkBox_CheckedChanged);
             // 
             // groupBoxExpEuropeennes
             // 

@@ -701,10 +701,8 @@ namespace Consulteur_PdT
             }
             foreach (StrCOM com in comboBoxNumeroDePort.Items)
             {
-                // This is a reference comparison, so the selection survives only if GetPortsCOM
-                // returns the very same instance again. Otherwise the fallback below picks the
-                // first port.
-                if ((object)com == item)
+                // GetPortsCOM builds new instances, so the port name is compared.
+                if (item is StrCOM && com.sPort == ((StrCOM)item).sPort)
                 {
                     comboBoxNumeroDePort.SelectedItem = com;
                     break;
