@@ -107,7 +107,12 @@ namespace Consulteur_PdT.BDD
                 Save();
                 // The base is saved first so the moved file holds the in-memory changes. If the
                 // move fails, adpRepDonnees keeps the old folder.
-                File.Move(Path.Combine(adpRepDonnees, rfpFichierCNS),  Path.Combine(_adpRepDestination, rfpFichierCNS));
+                // A base already in the destination is replaced, as the user is told. Going through
+                // a temporary name keeps the base when the destination is the same folder.
+                string fpDestination = Path.Combine(_adpRepDestination, rfpFichierCNS);
+                File.Move(Path.Combine(adpRepDonnees, rfpFichierCNS), fpDestination + ".tmp");
+                File.Delete(fpDestination);
+                File.Move(fpDestination + ".tmp", fpDestination);
                 adpRepDonnees = _adpRepDestination;
                 return true;
             }
