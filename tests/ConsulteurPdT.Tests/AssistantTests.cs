@@ -1,6 +1,5 @@
 using System;
 using System.IO;
-using System.Runtime.CompilerServices;
 using Consulteur_PdT;
 using Consulteur_PdT.IHM.Assistant_Configuration_Initiale;
 using Consulteur_PdT.IHM.Assistant_Installation;
@@ -11,30 +10,19 @@ using Xunit;
 namespace ConsulteurPdT.Tests
 {
     /// <summary>
-    /// The reader pages of the first-use wizard, on the reader stand-in set up by LecteurTests
-    /// (AccesKitInteg is static and can be set up once only).
+    /// The reader pages of the first-use wizard, on the reader stand-in (LecteurFactice).
     /// </summary>
     [Collection("Lecteur")]
     public class AssistantTests
     {
-        static readonly string etat;
-
-        static AssistantTests()
-        {
-            RuntimeHelpers.RunClassConstructor(typeof(LecteurTests).TypeHandle);
-            etat = Environment.GetEnvironmentVariable("LECTEUR_ETAT");
-        }
+        static string Port { get { return LecteurFactice.Port; } }
 
         public AssistantTests()
         {
-            foreach (string f in Directory.GetFiles(etat)) File.Delete(f);
-            foreach (string f in new[] { "port.txt", "version.txt" })
-                File.Copy(Path.Combine(Outils.DossierProgramme, "Lecteur", f), Path.Combine(etat, f));
+            LecteurFactice.Reinitialiser();
         }
 
-        static string Port { get { return File.ReadAllText(Path.Combine(etat, "port.txt")).Trim(); } }
-
-        static void Version(string version) { File.WriteAllText(Path.Combine(etat, "version.txt"), version); }
+        static void Version(string version) { File.WriteAllText(Path.Combine(LecteurFactice.Etat, "version.txt"), version); }
 
         [Fact]
         public void LaPageDuPortInterrogeLeLecteurEtSaVersion()

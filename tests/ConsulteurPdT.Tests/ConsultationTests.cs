@@ -17,16 +17,6 @@ namespace ConsulteurPdT.Tests
     [Collection("BDD")]
     public class ConsultationTests
     {
-        static object Appeler(object objet, string methode, params object[] args)
-        {
-            return objet.GetType().GetMethod(methode, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(objet, args);
-        }
-
-        static object Champ(object objet, string nom)
-        {
-            return objet.GetType().GetField(nom, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(objet);
-        }
-
         static Beneficiaire Benef(string nom, string datOp, string nbPerCC)
         {
             Beneficiaire benef = new Beneficiaire();
@@ -60,18 +50,18 @@ namespace ConsulteurPdT.Tests
             Assert.True(AccesBDD.AjouterBeneficiaires(ref enBase));
             UserControlConsultationBeneficiaires vue = Vue();
             vue.InitializeView(new AppConfig { Performance_NDerniersJours = 3 });
-            DataGridView grille = (DataGridView)Champ(vue, "dataGridViewListeBeneficiaires");
+            DataGridView grille = Outils.Champ<DataGridView>(vue, "dataGridViewListeBeneficiaires");
 
-            ((RadioButton)Champ(vue, "radioButtonRechercherParNom")).Checked = true;
-            ((TextBox)Champ(vue, "textBoxRechercherParNom")).Text = "mart";
-            Appeler(vue, "buttonTrierParNom_Click", null, null);
+            Outils.Champ<RadioButton>(vue, "radioButtonRechercherParNom").Checked = true;
+            Outils.Champ<TextBox>(vue, "textBoxRechercherParNom").Text = "mart";
+            Outils.Appeler(vue, "buttonTrierParNom_Click", null, null);
             Assert.Equal(2, grille.Rows.Count);
             Assert.Equal("MARTIN", grille.Rows[0].Cells[0].Value);
-            ((RadioButton)Champ(vue, "radioButtonRechercherParNIR")).Checked = true;
-            ((TextBox)Champ(vue, "textBoxRechercherParNIR")).Text = "17001";
+            Outils.Champ<RadioButton>(vue, "radioButtonRechercherParNIR").Checked = true;
+            Outils.Champ<TextBox>(vue, "textBoxRechercherParNIR").Text = "17001";
             Assert.Equal(enBase[1].id, Assert.Single(grille.Rows.Cast<DataGridViewRow>()).Tag);
-            ((RadioButton)Champ(vue, "radioButtonListeComplete")).Checked = true;
-            Appeler(vue, "buttonRechercher_Click", null, null);
+            Outils.Champ<RadioButton>(vue, "radioButtonListeComplete").Checked = true;
+            Outils.Appeler(vue, "buttonRechercher_Click", null, null);
             Assert.Equal(3, grille.Rows.Count);
         }
 
@@ -85,10 +75,10 @@ namespace ConsulteurPdT.Tests
             // Lu : MARTIN plus récent (Remplacer), PETIT plus ancien (Conserver), DURAND nouveau.
             Beneficiaire[] lus = { Benef("MARTIN", "01/06/2021", ""), Benef("PETIT", "01/01/2020", ""), Benef("DURAND", "01/01/2020", "") };
             UserControlConsultationBeneficiaires vue = Vue();
-            ((FormTraitementEnCours)Champ(vue, "traitementEnCours")).SetProgressMode(3, AccesKitInteg.TDechBenef);
-            Appeler(vue, "BackgroundWorker_RunWorkerCompleted", null, new RunWorkerCompletedEventArgs(lus, null, false));
+            Outils.Champ<FormTraitementEnCours>(vue, "traitementEnCours").SetProgressMode(3, AccesKitInteg.TDechBenef);
+            Outils.Appeler(vue, "BackgroundWorker_RunWorkerCompleted", null, new RunWorkerCompletedEventArgs(lus, null, false));
 
-            DataGridView grille = (DataGridView)Champ(vue, "dataGridViewListeBeneficiaires");
+            DataGridView grille = Outils.Champ<DataGridView>(vue, "dataGridViewListeBeneficiaires");
             Assert.Equal(3, grille.Rows.Count);
             Assert.Equal(enBase[0].id, grille.Rows[0].Tag);
             Assert.Equal(enBase[1].id, grille.Rows[1].Tag);
@@ -110,8 +100,8 @@ namespace ConsulteurPdT.Tests
             }
             FormMiseAJourConflictuelle form = new FormMiseAJourConflictuelle();
             form.InitializeView(conflits, ref conserver, ref remplacer);
-            ((DataGridView)Champ(form, "dataGridViewConflits"))["columnRemplacer", 1].Value = true;
-            Appeler(form, "buttonValider_Click", null, EventArgs.Empty);
+            Outils.Champ<DataGridView>(form, "dataGridViewConflits")["columnRemplacer", 1].Value = true;
+            Outils.Appeler(form, "buttonValider_Click", null, EventArgs.Empty);
             Assert.Equal(new[] { conflits[0] }, conserver.ToArray());
             Assert.Equal(new[] { conflits[1] }, remplacer.ToArray());
 
@@ -119,8 +109,8 @@ namespace ConsulteurPdT.Tests
             conserver.Clear(); remplacer.Clear();
             form = new FormMiseAJourConflictuelle();
             form.InitializeView(conflits, ref conserver, ref remplacer);
-            ((DataGridView)Champ(form, "dataGridViewConflits"))["columnRemplacer", 1].Value = true;
-            Appeler(form, "FormMiseAJourConflictuelle_FormClosing", null, new FormClosingEventArgs(CloseReason.UserClosing, false));
+            Outils.Champ<DataGridView>(form, "dataGridViewConflits")["columnRemplacer", 1].Value = true;
+            Outils.Appeler(form, "FormMiseAJourConflictuelle_FormClosing", null, new FormClosingEventArgs(CloseReason.UserClosing, false));
             Assert.Equal(2, conserver.Count);
             Assert.Empty(remplacer);
         }
@@ -138,7 +128,7 @@ namespace ConsulteurPdT.Tests
             {
                 FormImpression form = new FormImpression();
                 form.InitializeView(config, benef);
-                PrintDocument document = (PrintDocument)Champ(form, "printDocument");
+                PrintDocument document = Outils.Champ<PrintDocument>(form, "printDocument");
                 PreviewPrintController apercu = new PreviewPrintController();
                 document.PrintController = apercu;
                 document.Print();

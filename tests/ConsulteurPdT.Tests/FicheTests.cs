@@ -16,17 +16,6 @@ namespace ConsulteurPdT.Tests
     [Collection("BDD")]
     public class FicheTests
     {
-        static object Appeler(object objet, string methode)
-        {
-            return objet.GetType().GetMethod(methode, BindingFlags.NonPublic | BindingFlags.Instance)
-                .Invoke(objet, methode.EndsWith("_Click") ? new object[] { null, EventArgs.Empty } : null);
-        }
-
-        static Control Champ(Form form, string nom)
-        {
-            return form.Controls.Find(nom, true)[0];
-        }
-
         [Fact]
         public void LesCoordonneesSaisiesArriventDansLaFicheEnregistree()
         {
@@ -56,16 +45,16 @@ namespace ConsulteurPdT.Tests
                 // Chemin OK de buttonModifierCoordonneesSaisies_Click, sans ShowDialog.
                 FormSaisieCoordonnees saisie = new FormSaisieCoordonnees();
                 saisie.InitializeView((Beneficiaire)courant.GetValue(fiche));
-                Champ(saisie, "textBoxAdresse").Text = "3 rue des Lilas";
-                Champ(saisie, "textBoxCP").Text = "69003";
-                Champ(saisie, "textBoxVille").Text = "Lyon";
-                Champ(saisie, "textBoxTelephone1").Text = "0478000001";
-                Champ(saisie, "textBoxTelephone2").Text = "0600000002";
-                Appeler(saisie, "buttonOK_Click");
+                Outils.Champ<TextBox>(saisie, "textBoxAdresse").Text = "3 rue des Lilas";
+                Outils.Champ<TextBox>(saisie, "textBoxCP").Text = "69003";
+                Outils.Champ<TextBox>(saisie, "textBoxVille").Text = "Lyon";
+                Outils.Champ<TextBox>(saisie, "textBoxTelephone1").Text = "0478000001";
+                Outils.Champ<TextBox>(saisie, "textBoxTelephone2").Text = "0600000002";
+                Outils.Appeler(saisie, "buttonOK_Click");
                 Assert.Equal(DialogResult.OK, saisie.DialogResult);
                 courant.SetValue(fiche, saisie.Resultat);
 
-                Assert.True((bool)Appeler(fiche, "EnregistrerTout"));
+                Assert.True((bool)Outils.Appeler(fiche, "EnregistrerTout"));
                 AccesBDD.ReInit(dossier);
                 Beneficiaire relu = AccesBDD.LireBeneficiaire(benef.id);
                 Assert.Equal(new[] { "3 rue des Lilas", "69003", "Lyon", "0478000001", "0600000002" },
@@ -90,12 +79,12 @@ namespace ConsulteurPdT.Tests
             FormComplementaireEDI form = new FormComplementaireEDI();
             form.InitializeView(benef, false);
 
-            TextBox convention = (TextBox)Champ(form, "textBoxConvention0");
+            TextBox convention = Outils.Champ<TextBox>(form, "textBoxConvention0");
             Assert.Equal("AB", convention.Text);
-            Assert.Equal("123", Champ(form, "textBoxCritere0").Text);
+            Assert.Equal("123", Outils.Champ<TextBox>(form, "textBoxCritere0").Text);
             Assert.True(convention.ReadOnly);
-            Assert.True(Champ(form, "groupBoxType1").Enabled);
-            Assert.False(Champ(form, "groupBoxType2").Enabled);
+            Assert.True(Outils.Champ<GroupBox>(form, "groupBoxType1").Enabled);
+            Assert.False(Outils.Champ<GroupBox>(form, "groupBoxType2").Enabled);
         }
     }
 }

@@ -1,7 +1,6 @@
 using System;
 using System.ComponentModel;
 using System.IO;
-using System.Reflection;
 using System.Threading;
 using Consulteur_PdT;
 using Consulteur_PdT.KitIntegrateur;
@@ -11,34 +10,18 @@ using Xunit;
 namespace ConsulteurPdT.Tests
 {
     /// <summary>
-    /// The reader jobs through AccesKitInteg (static) and the reader stand-ins of stubs/, on a private
-    /// reader state (LECTEUR_ETAT) starting as a copy of the one shipped beside the program.
+    /// The reader jobs through AccesKitInteg and the reader stand-ins of stubs/ (LecteurFactice).
     /// </summary>
     [Collection("Lecteur")]
     public class LecteurTests
     {
-        static readonly string dossier = Path.Combine(Path.GetTempPath(), "lecteur-" + Guid.NewGuid().ToString("N"));
-        static readonly string etat = Path.Combine(dossier, "etat");
-
-        static LecteurTests()
-        {
-            Directory.CreateDirectory(Path.Combine(dossier, "Temp"));
-            Directory.CreateDirectory(etat);
-            Environment.SetEnvironmentVariable("LECTEUR_ETAT", etat);
-            // The dumps go to a private Temp folder rather than the one shared beside the settings file.
-            typeof(AccesKitInteg).GetField("adpTemp", BindingFlags.NonPublic | BindingFlags.Static).SetValue(null, Path.Combine(dossier, "Temp"));
-            AccesKitInteg.InitFirstTime(new AppConfig { Lecteur_KitIntegrateur = Path.Combine(Outils.DossierProgramme, FormGeneral.rfpDechargeur) });
-            Assert.True(AccesSLoader.Init());
-        }
+        static string etat { get { return LecteurFactice.Etat; } }
+        static string Port { get { return LecteurFactice.Port; } }
 
         public LecteurTests()
         {
-            foreach (string f in Directory.GetFiles(etat)) File.Delete(f);
-            foreach (string f in new[] { "port.txt", "version.txt" })
-                File.Copy(Path.Combine(Outils.DossierProgramme, "Lecteur", f), Path.Combine(etat, f));
+            LecteurFactice.Reinitialiser();
         }
-
-        static string Port { get { return File.ReadAllText(Path.Combine(etat, "port.txt")).Trim(); } }
 
         /// <summary>A record of the reader's layout: identity fields, and the last field of the record.</summary>
         static string Enregistrement(string prenom, string naissance, string qualite)

@@ -1,6 +1,5 @@
 using System;
 using System.IO;
-using System.Reflection;
 using System.Windows.Forms;
 using Consulteur_PdT.BDD;
 using Consulteur_PdT.IHM.Médecins;
@@ -19,33 +18,22 @@ namespace ConsulteurPdT.Tests
             ListeSpecialites.Init(Path.Combine(Outils.DossierProgramme, "ListeDesSpecialites.xml"));
         }
 
-        static T Champ<T>(Form form, string nom) where T : class
-        {
-            return form.GetType().GetField(nom, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(form) as T;
-        }
-
-        static object Appeler(Form form, string methode)
-        {
-            MethodInfo m = form.GetType().GetMethod(methode, BindingFlags.NonPublic | BindingFlags.Instance);
-            return m.GetParameters().Length == 0 ? m.Invoke(form, null) : m.Invoke(form, new object[] { null, EventArgs.Empty });
-        }
-
         [Fact]
         public void UnMedecinSaisiEstEnregistrePuisModifie()
         {
             FormSaisieMedecin ajout = new FormSaisieMedecin();
-            Champ<TextBox>(ajout, "textBoxNom").Text = "MARTIN";
-            Champ<TextBox>(ajout, "textBoxPrenom").Text = "Paul";
-            Champ<ComboBox>(ajout, "comboBoxSpecialite").SelectedItem = ListeSpecialites.GetSpecialite(1);
-            Appeler(ajout, "buttonEnregistrer_Click");
+            Outils.Champ<TextBox>(ajout, "textBoxNom").Text = "MARTIN";
+            Outils.Champ<TextBox>(ajout, "textBoxPrenom").Text = "Paul";
+            Outils.Champ<ComboBox>(ajout, "comboBoxSpecialite").SelectedItem = ListeSpecialites.GetSpecialite(1);
+            Outils.Appeler(ajout, "buttonEnregistrer_Click");
             Assert.Equal(DialogResult.OK, ajout.DialogResult);
             Medecin medecin = ajout.MedecinSaisi;
             Assert.True(AccesBDD.AjouterMedecin(ref medecin));
 
             FormSaisieMedecin modif = new FormSaisieMedecin();
             modif.InitializeView(TypeFormSaisieMedecin.Modification, AccesBDD.LireMedecin(medecin.id));
-            Champ<TextBox>(modif, "textBoxTelephone").Text = "0102030405";
-            Appeler(modif, "buttonEnregistrer_Click");
+            Outils.Champ<TextBox>(modif, "textBoxTelephone").Text = "0102030405";
+            Outils.Appeler(modif, "buttonEnregistrer_Click");
             Assert.True(AccesBDD.ModifierMedecin(modif.MedecinSaisi));
 
             Medecin lu = AccesBDD.RechercherMedecins(ModeRecherche.Specialite, "01")[0];
@@ -57,15 +45,15 @@ namespace ConsulteurPdT.Tests
         {
             FormSaisieMutuelle ajout = new FormSaisieMutuelle();
             ajout.InitializeView(TypeFormSaisieMutuelle.Saisie, new Mutuelle { BDD_NUM_MUT = "12345678" });
-            Champ<TextBox>(ajout, "textBoxNom").Text = "MUTUELLE DU CENTRE";
-            Appeler(ajout, "buttonEnregistrer_Click");
+            Outils.Champ<TextBox>(ajout, "textBoxNom").Text = "MUTUELLE DU CENTRE";
+            Outils.Appeler(ajout, "buttonEnregistrer_Click");
             Mutuelle mutuelle = ajout.MutuelleSaisie;
             Assert.True(AccesBDD.AjouterMutuelle(ref mutuelle));
 
             FormSaisieMutuelle modif = new FormSaisieMutuelle();
             modif.InitializeView(TypeFormSaisieMutuelle.Modification, AccesBDD.LireMutuelle(mutuelle.id));
-            Champ<TextBox>(modif, "textBoxVille").Text = "Lyon";
-            Appeler(modif, "buttonEnregistrer_Click");
+            Outils.Champ<TextBox>(modif, "textBoxVille").Text = "Lyon";
+            Outils.Appeler(modif, "buttonEnregistrer_Click");
             Assert.True(AccesBDD.ModifierMutuelle(modif.MutuelleSaisie));
 
             Mutuelle lue = AccesBDD.RechercherMutuelles(ModeRecherche.Nom, "mutuelle")[0];
@@ -76,14 +64,14 @@ namespace ConsulteurPdT.Tests
         public void UneSaisieSansChampObligatoireEstRefusee()
         {
             FormSaisieMedecin medecin = new FormSaisieMedecin();
-            Champ<TextBox>(medecin, "textBoxPrenom").Text = "Paul";
-            Champ<ComboBox>(medecin, "comboBoxSpecialite").SelectedItem = ListeSpecialites.GetSpecialite(1);
-            Assert.False((bool)Appeler(medecin, "SaisieValide"));
-            Assert.NotEmpty(Champ<ErrorProvider>(medecin, "errorProvider").GetError(Champ<TextBox>(medecin, "textBoxNom")));
+            Outils.Champ<TextBox>(medecin, "textBoxPrenom").Text = "Paul";
+            Outils.Champ<ComboBox>(medecin, "comboBoxSpecialite").SelectedItem = ListeSpecialites.GetSpecialite(1);
+            Assert.False((bool)Outils.Appeler(medecin, "SaisieValide"));
+            Assert.NotEmpty(Outils.Champ<ErrorProvider>(medecin, "errorProvider").GetError(Outils.Champ<TextBox>(medecin, "textBoxNom")));
 
             FormSaisieMutuelle mutuelle = new FormSaisieMutuelle();
-            Champ<TextBox>(mutuelle, "textBoxNom").Text = "MUTUELLE";
-            Assert.False((bool)Appeler(mutuelle, "SaisieValide"));
+            Outils.Champ<TextBox>(mutuelle, "textBoxNom").Text = "MUTUELLE";
+            Assert.False((bool)Outils.Appeler(mutuelle, "SaisieValide"));
         }
     }
 }

@@ -16,16 +16,6 @@ namespace ConsulteurPdT.Tests
     [Collection("BDD")]
     public class ParametresTests
     {
-        static T Champ<T>(object objet, string nom) where T : class
-        {
-            return objet.GetType().GetField(nom, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(objet) as T;
-        }
-
-        static object Appeler(Type type, object objet, string methode, params object[] arguments)
-        {
-            return type.GetMethod(methode, BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Static).Invoke(objet, arguments);
-        }
-
         static string NouveauDossier()
         {
             string dossier = Path.Combine(Path.GetTempPath(), "param-" + Guid.NewGuid().ToString("N"));
@@ -38,11 +28,11 @@ namespace ConsulteurPdT.Tests
         {
             string dossier = Outils.NouvelleBase();
             FormSaisieCaisse ajout = new FormSaisieCaisse();
-            Champ<TextBox>(ajout, "textBoxRegime").Text = "01";
-            Champ<TextBox>(ajout, "textBoxCaisse").Text = "751";
-            Champ<TextBox>(ajout, "textBoxCentre").Text = "0001";
-            Champ<TextBox>(ajout, "textBoxNomCaisseCentre").Text = "CPAM PARIS";
-            Appeler(typeof(FormSaisieCaisse), ajout, "buttonEnregistrer_Click", null, EventArgs.Empty);
+            Outils.Champ<TextBox>(ajout, "textBoxRegime").Text = "01";
+            Outils.Champ<TextBox>(ajout, "textBoxCaisse").Text = "751";
+            Outils.Champ<TextBox>(ajout, "textBoxCentre").Text = "0001";
+            Outils.Champ<TextBox>(ajout, "textBoxNomCaisseCentre").Text = "CPAM PARIS";
+            Outils.Appeler(ajout, "buttonEnregistrer_Click", null, EventArgs.Empty);
             Assert.Equal(DialogResult.OK, ajout.DialogResult);
             Caisse caisse = ajout.CaisseSaisie;
             Assert.True(AccesBDD.AjouterCaisse(ref caisse));
@@ -51,16 +41,16 @@ namespace ConsulteurPdT.Tests
             // The list searches by name as the user types.
             UserControlCaisses liste = new UserControlCaisses();
             liste.InitializeView();
-            Champ<RadioButton>(liste, "radioButtonRechercherParNom").Checked = true;
-            Champ<TextBox>(liste, "textBoxRechercherParNom").Text = "cpam";
-            DataGridView grille = Champ<DataGridView>(liste, "dataGridViewListeCaisses");
+            Outils.Champ<RadioButton>(liste, "radioButtonRechercherParNom").Checked = true;
+            Outils.Champ<TextBox>(liste, "textBoxRechercherParNom").Text = "cpam";
+            DataGridView grille = Outils.Champ<DataGridView>(liste, "dataGridViewListeCaisses");
             Assert.Equal("CPAM PARIS", Assert.Single(grille.Rows.Cast<DataGridViewRow>()).Cells["columnNomCaisse"].Value);
 
             FormSaisieCaisse modif = new FormSaisieCaisse();
             modif.InitializeView(TypeFormSaisieCaisse.Modification, AccesBDD.LireCaisse(grille.Rows[0].Tag as string));
-            Assert.True(Champ<TextBox>(modif, "textBoxRegime").ReadOnly);
-            Champ<TextBox>(modif, "textBoxVille").Text = "Paris";
-            Appeler(typeof(FormSaisieCaisse), modif, "buttonEnregistrer_Click", null, EventArgs.Empty);
+            Assert.True(Outils.Champ<TextBox>(modif, "textBoxRegime").ReadOnly);
+            Outils.Champ<TextBox>(modif, "textBoxVille").Text = "Paris";
+            Outils.Appeler(modif, "buttonEnregistrer_Click", null, EventArgs.Empty);
             Assert.True(AccesBDD.ModifierCaisse(modif.CaisseSaisie));
             AccesBDD.Save();
 
@@ -87,12 +77,12 @@ namespace ConsulteurPdT.Tests
                 Assert.False(parametres.IsModified);
 
                 // Every print option, alone, makes the settings modified.
-                Champ<CheckBox>(Champ<UserControlImpression>(parametres, "userControlImpression"), "checkBoxAssure").Checked = false;
+                Outils.Champ<CheckBox>(Outils.Champ<UserControlImpression>(parametres, "userControlImpression"), "checkBoxAssure").Checked = false;
                 Assert.True(parametres.IsModified);
-                Champ<TextBox>(parametres, "textBoxNDerniersJours").Text = "30";
-                Champ<CheckBox>(parametres, "checkBoxSaisieDynamiqueBeneficiaires").Checked = false;
+                Outils.Champ<TextBox>(parametres, "textBoxNDerniersJours").Text = "30";
+                Outils.Champ<CheckBox>(parametres, "checkBoxSaisieDynamiqueBeneficiaires").Checked = false;
                 // Opening the port list keeps the chosen port.
-                Appeler(typeof(UserControlParametres), parametres, "comboBoxNumeroDePort_DropDown", null, EventArgs.Empty);
+                Outils.Appeler(parametres, "comboBoxNumeroDePort_DropDown", null, EventArgs.Empty);
 
                 Assert.True(parametres.Sauver(ref config));
                 FormGeneral.SaveAppConfig(config);
@@ -102,7 +92,7 @@ namespace ConsulteurPdT.Tests
                              new[] { "Performance_NDerniersJours", "Performance_SaisieDynamique", "Impr_Assure", "Lecteur_NumeroDePort", "Lecteur_RepertoireDeDonnees" }.Select(c => lu[c].Value));
 
                 // A day count out of the byte range is refused.
-                Champ<TextBox>(parametres, "textBoxNDerniersJours").Text = "300";
+                Outils.Champ<TextBox>(parametres, "textBoxNDerniersJours").Text = "300";
                 Assert.False(parametres.Sauver(ref config));
             }
             finally { champDossier.SetValue(null, dossierOrigine); }
@@ -125,7 +115,7 @@ namespace ConsulteurPdT.Tests
             File.WriteAllText(Path.Combine(v1, "CnsPlusIndex.txt"), "");
             File.WriteAllText(Path.Combine(v1, "CnsPlusData1.txt"), EnregistrementV1("01/02/2005", "DUPONT", "15/03/1958") + EnregistrementV1("10/06/2012", "DURAND", "02/11/1970"));
 
-            Beneficiaire[] importes = (Beneficiaire[])Appeler(typeof(AccesBDD), null, "ImportBaseV1", v1);
+            Beneficiaire[] importes = (Beneficiaire[])Outils.AppelerStatique(typeof(AccesBDD), "ImportBaseV1", v1);
             Assert.True(AccesBDD.AjouterBeneficiaires(ref importes));
             Beneficiaire dupont = AccesBDD.RechercherBeneficiaires(ModeRecherche.Nom, "dupont").Single();
             Assert.Equal(new[] { "01/02/2005", "15/03/58", "12 RUE DES LILAS" + Environment.NewLine, "0102030405" },
@@ -134,12 +124,12 @@ namespace ConsulteurPdT.Tests
             // A V2 base holding one of them and a new one: only the new one is added.
             AccesBDD.Save();
             string v2 = Outils.NouvelleBase();
-            Beneficiaire[] autre = (Beneficiaire[])Appeler(typeof(AccesBDD), null, "ImportBaseV1", v1);
+            Beneficiaire[] autre = (Beneficiaire[])Outils.AppelerStatique(typeof(AccesBDD), "ImportBaseV1", v1);
             autre[1].DonneesBeneficiaire.InformationsBeneficiaire.NOM_USG_BEN = "MARTIN";
             Assert.True(AccesBDD.AjouterBeneficiaires(ref autre));
             AccesBDD.Save();
             AccesBDD.ReInit(base1);
-            importes = (Beneficiaire[])Appeler(typeof(AccesBDD), null, "ImportBaseV2", Path.Combine(v2, "CnsPlusIndex.cns"));
+            importes = (Beneficiaire[])Outils.AppelerStatique(typeof(AccesBDD), "ImportBaseV2", Path.Combine(v2, "CnsPlusIndex.cns"));
             Assert.True(AccesBDD.AjouterBeneficiaires(ref importes));
             Assert.Equal(new[] { "DUPONT", "DURAND", "MARTIN" },
                          AccesBDD.RechercherBeneficiaires(ModeRecherche.Tous, "").Select(b => b.DonneesBeneficiaire.InformationsBeneficiaire.NOM_USG_BEN).OrderBy(n => n));
