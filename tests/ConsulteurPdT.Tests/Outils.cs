@@ -6,6 +6,10 @@ using Consulteur_PdT.BDD;
 using Consulteur_PdT.KitIntegrateur;
 using Consulteur_PdT.SLoader;
 
+// GDI+ et Windows Forms ne sont pas sûrs entre threads sous Mono : les classes de test passent l'une
+// après l'autre.
+[assembly: Xunit.CollectionBehavior(DisableTestParallelization = true)]
+
 namespace ConsulteurPdT.Tests
 {
     static class Outils
