@@ -365,13 +365,14 @@ namespace Consulteur_PdT
 				}
 				
 				// Runs each time step 3 is reached. The chosen port is saved, then reloaded so
-				// appConfig matches the file. The base flag is persisted so the next launch skips
-				// the wizard when ConfigOK was set.
+				// appConfig matches the file, and the update page is given that new appConfig. The
+				// base flag is persisted so the next launch skips the wizard when ConfigOK was set.
 				if (etape == 3) {
 					versionLecteurOK = (formeList[2] as FormSelectionPortCom).VersionLecteurOK;
 					appConfig.Lecteur_NumeroDePort = (formeList[2] as FormSelectionPortCom).PortCOM;
 					SaveAppConfig(appConfig);
 					appConfig = LoadAppConfig();
+					formeList[3] = new FormMiseAJourLecteur(appConfig);
 					
 					configOK = (formeList[2] as FormSelectionPortCom).ConfigOK;
 					AccesBDD.BDD_FLAG_BASE_INIT = configOK;

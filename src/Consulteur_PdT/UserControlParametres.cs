@@ -34,8 +34,9 @@ namespace Consulteur_PdT
 
         public void InitializeView(AppConfig appConfig)
         {
-            // This is reset on every load and only set to true after a successful purge. Callers
-            // read it to know that the beneficiaries shown are stale.
+            // This is reset on every load and set to true after a successful purge, a change of
+            // data folder or an import. Callers read it to know that the beneficiaries shown are
+            // stale.
             resetBenefs = false;
 
             comboBoxNumeroDePort.Items.Clear();
@@ -168,6 +169,7 @@ namespace Consulteur_PdT
                         AccesBDD.CreerBaseVierge(currentAppConfig.Lecteur_RepertoireDeDonnees, ref bDataBaseExists);
                         AccesBDD.ReInit(currentAppConfig.Lecteur_RepertoireDeDonnees);
                     }
+                    resetBenefs = true;
                 }
                 // This runs after every successful save, so a port change takes effect without a
                 // restart.
@@ -683,6 +685,7 @@ namespace Consulteur_PdT
                 && AccesBDD.Save())
             {
                 buttonImportImporter.Enabled = false;
+                resetBenefs = true;
             }
         }
 
