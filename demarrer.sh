@@ -8,5 +8,7 @@ dossier=/usr/share/Sybeno/Consulteur_PDT
 mkdir -p "$dossier/Temp"
 [ -f "$dossier/ConsulteurPdT.exe.config" ] || cp src/bin/Debug/Parametres.config "$dossier/ConsulteurPdT.exe.config"
 ./tests/imprimante.sh
+# Locale française sur un octet : Encoding.Default y est Windows-1252, comme sous un Windows français.
+locale -a | grep -qx fr_FR.iso88591 || localedef -i fr_FR -f ISO-8859-1 fr_FR.ISO-8859-1
 cd src/bin/Debug
-LANG=fr_FR.UTF-8 MONO_IOMAP=all exec mono ConsulteurPdT.exe "$@"
+LANG=fr_FR.ISO-8859-1 MONO_IOMAP=all exec mono ConsulteurPdT.exe "$@"

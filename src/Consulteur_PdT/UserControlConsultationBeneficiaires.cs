@@ -46,6 +46,8 @@ namespace Consulteur_PdT
         private Button buttonDupliquer;
 
         private AppConfig currentAppConfig;
+        // Direction of the last sort by Trier, which leaves the grid's SortOrder at None.
+        private ListSortDirection sensTri;
 
         protected override void Dispose(bool disposing)
         {
@@ -813,7 +815,7 @@ namespace Consulteur_PdT
                     AddBeneficiaireRow(benefTmp);
                 }
                 // Results always arrive newest first, whatever sort the user had before.
-                dataGridViewListeBeneficiaires.Sort(columnEnregistreLe, ListSortDirection.Descending);
+                Trier(columnEnregistreLe, ListSortDirection.Descending);
             }
         }
 
@@ -889,20 +891,20 @@ namespace Consulteur_PdT
 
         private void buttonTrierParDate_Click(object sender, EventArgs e)
         {
-            // The direction toggles on the grid's current sort order whatever column it is on.
+            // The direction toggles on the last sort's direction whatever column it was on.
             // After a descending sort by name, this sorts by date ascending.
-            if (dataGridViewListeBeneficiaires.SortOrder == SortOrder.Descending)
-                dataGridViewListeBeneficiaires.Sort(columnEnregistreLe, ListSortDirection.Ascending);
+            if (sensTri == ListSortDirection.Descending)
+                Trier(columnEnregistreLe, ListSortDirection.Ascending);
             else
-                dataGridViewListeBeneficiaires.Sort(columnEnregistreLe, ListSortDirection.Descending);
+                Trier(columnEnregistreLe, ListSortDirection.Descending);
         }
 
         private void buttonTrierParNom_Click(object sender, EventArgs e)
         {
-            if (dataGridViewListeBeneficiaires.SortOrder == SortOrder.Descending)
-                dataGridViewListeBeneficiaires.Sort(columnNom, ListSortDirection.Ascending);
+            if (sensTri == ListSortDirection.Descending)
+                Trier(columnNom, ListSortDirection.Ascending);
             else
-                dataGridViewListeBeneficiaires.Sort(columnNom, ListSortDirection.Descending);
+                Trier(columnNom, ListSortDirection.Descending);
         }
 
         private void dataGridViewListeBeneficiaires_SelectionChanged(object sender, EventArgs e)
@@ -1034,6 +1036,28 @@ namespace Consulteur_PdT
                 e.SortResult = String.Compare(dataGridViewListeBeneficiaires[columnPrenom.Name, e.RowIndex1].Value as string, dataGridViewListeBeneficiaires[columnPrenom.Name, e.RowIndex2].Value as string);
                 e.Handled = true;
             }
+        }
+
+        /// <summary>
+        /// Sorts the rows by the rules of dataGridViewListeBeneficiaires_SortCompare. Mono's
+        /// Sort(column, direction) compares the displayed text without raising SortCompare, and
+        /// moves the rows while an IComparer runs: the order is found on a copy first.
+        /// </summary>
+        private void Trier(DataGridViewColumn colonne, ListSortDirection sens)
+        {
+            sensTri = sens;
+            List<DataGridViewRow> lignes = new List<DataGridViewRow>();
+            foreach (DataGridViewRow ligne in dataGridViewListeBeneficiaires.Rows) lignes.Add(ligne);
+            lignes.Sort((l1, l2) =>
+            {
+                DataGridViewSortCompareEventArgs e = new DataGridViewSortCompareEventArgs(colonne, l1.Cells[colonne.Index].Value, l2.Cells[colonne.Index].Value, l1.Index, l2.Index);
+                dataGridViewListeBeneficiaires_SortCompare(dataGridViewListeBeneficiaires, e);
+                int resultat = e.Handled ? e.SortResult : System.Collections.Comparer.Default.Compare(e.CellValue1, e.CellValue2);
+                return sens == ListSortDirection.Ascending ? resultat : -resultat;
+            });
+            Dictionary<DataGridViewRow, int> rangs = new Dictionary<DataGridViewRow, int>();
+            foreach (DataGridViewRow ligne in lignes) rangs[ligne] = rangs.Count;
+            dataGridViewListeBeneficiaires.Sort(Comparer<DataGridViewRow>.Create((l1, l2) => rangs[l1] - rangs[l2]));
         }
 
         /// <summary>

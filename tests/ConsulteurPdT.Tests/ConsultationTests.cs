@@ -42,27 +42,38 @@ namespace ConsulteurPdT.Tests
         }
 
         [Fact]
-        public void LaRechercheSuitLaSaisieEtLeTriParNom()
+        public void LaRechercheSuitLaSaisieEtLesTrisParDateEtParNom()
         {
             Outils.NouvelleBase();
-            Beneficiaire[] enBase = { Benef("MARTINEZ", "01/01/2020", ""), Benef("DURAND", "01/01/2020", ""), Benef("MARTIN", "01/01/2020", "") };
+            Beneficiaire[] enBase = { Benef("MARTINEZ", "01/01/2020", ""), Benef("DURAND", "01/01/2020", ""), Benef("MARTIN", "01/01/2020", ""), Benef("MARTIN", "01/01/2020", "") };
             enBase[1].DonneesFamille.InformationsFamille.NIR_ASS = "1700175000111";
+            enBase[3].DonneesBeneficiaire.InformationsBeneficiaire.PRM_USG_BEN = "ALICE";
+            // L'ordre du texte affiché n'est pas celui des dates.
+            string[] dates = { "20/11/2024", "13/12/2023", "05/01/2025", "01/03/2024" };
+            for (int i = 0; i < 4; i++)
+            {
+                enBase[i].DonneesConsultation.DATE_ENREG = dates[i];
+                enBase[i].DonneesConsultation.HEURE_ENREG = "10:00";
+            }
             Assert.True(AccesBDD.AjouterBeneficiaires(ref enBase));
             UserControlConsultationBeneficiaires vue = Vue();
             vue.InitializeView(new AppConfig { Performance_NDerniersJours = 3 });
             DataGridView grille = Outils.Champ<DataGridView>(vue, "dataGridViewListeBeneficiaires");
+            Func<string[]> lignes = () => grille.Rows.Cast<DataGridViewRow>().Select(r => r.Cells[0].Value + " " + r.Cells[1].Value).ToArray();
 
             Outils.Champ<RadioButton>(vue, "radioButtonRechercherParNom").Checked = true;
             Outils.Champ<TextBox>(vue, "textBoxRechercherParNom").Text = "mart";
             Outils.Appeler(vue, "buttonTrierParNom_Click", null, null);
-            Assert.Equal(2, grille.Rows.Count);
-            Assert.Equal("MARTIN", grille.Rows[0].Cells[0].Value);
+            Assert.Equal(new[] { "MARTIN ALICE", "MARTIN JEANNE", "MARTINEZ JEANNE" }, lignes());
             Outils.Champ<RadioButton>(vue, "radioButtonRechercherParNIR").Checked = true;
             Outils.Champ<TextBox>(vue, "textBoxRechercherParNIR").Text = "17001";
             Assert.Equal(enBase[1].id, Assert.Single(grille.Rows.Cast<DataGridViewRow>()).Tag);
             Outils.Champ<RadioButton>(vue, "radioButtonListeComplete").Checked = true;
             Outils.Appeler(vue, "buttonRechercher_Click", null, null);
-            Assert.Equal(3, grille.Rows.Count);
+            string[] plusRecentsDabord = { "MARTIN JEANNE", "MARTINEZ JEANNE", "MARTIN ALICE", "DURAND JEANNE" };
+            Assert.Equal(plusRecentsDabord, lignes());
+            Outils.Appeler(vue, "buttonTrierParDate_Click", null, null);
+            Assert.Equal(plusRecentsDabord.Reverse(), lignes());
         }
 
         [Fact]
