@@ -359,11 +359,11 @@ namespace Consulteur_PdT.BDD
             try
             {
                 XPathNavigator navRoot = BDD.CreateNavigator();
-                // Renames the old Table_Caisse element by replacing it with an empty
-                // Table_Caisses. Any Caisse children of the old element are not carried over.
+                // Renames the old Table_Caisse element by replacing it with a Table_Caisses
+                // element that holds the same Caisse children.
                 XPathNodeIterator nodeIt = navRoot.Select("//Table_Caisse");
                 nodeIt.MoveNext();
-                nodeIt.Current.ReplaceSelf("<Table_Caisses></Table_Caisses>");
+                nodeIt.Current.ReplaceSelf("<Table_Caisses>" + nodeIt.Current.InnerXml + "</Table_Caisses>");
             }
             finally
             {
