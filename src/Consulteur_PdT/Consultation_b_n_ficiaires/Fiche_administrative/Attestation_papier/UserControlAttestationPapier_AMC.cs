@@ -157,8 +157,8 @@ namespace Consulteur_PdT.Consultation_bénéficiaires.Fiche_administrative.Attes
                 userControlIdentificationMutuelle1.Enregistrer(ref benefAModifier);
                 benefAModifier.BDD_DAMC_DEB_1 = textBoxDu.Text;
                 benefAModifier.BDD_DAMC_FIN_1 = textBoxAu.Text;
-                currentBeneficiaire.BDD_CPL_EDI = textBoxNumeroComplementaireEDI.Text;
-                currentBeneficiaire.BDD_ADH_NUM = textBoxNumeroAdherent.Text;
+                benefAModifier.BDD_CPL_EDI = textBoxNumeroComplementaireEDI.Text;
+                benefAModifier.BDD_ADH_NUM = textBoxNumeroAdherent.Text;
                 // The combo text is stored as shown, so an unset combo saves "Non renseigné". That
                 // value is not empty, so a reload selects the same item again.
                 benefAModifier.BDD_IND_STS = comboBoxCodeAiguillageSTS.Text;
@@ -167,9 +167,9 @@ namespace Consulteur_PdT.Consultation_bénéficiaires.Fiche_administrative.Attes
                 // stored.
                 benefAModifier.BDD_SER_ASS = Consulteur_PdT.Validation.Saisie.SaisieProtegee(textBoxServiceAssocie.Text);
                 benefAModifier.BDD_TYP_SER = comboBoxTypeServicesAssocies.Text;
-                currentBeneficiaire.BDD_ROU_FLX = comboBoxRoutageFlux.Text;
-                currentBeneficiaire.BDD_IDT_HOT = textBoxHote.Text;
-                currentBeneficiaire.BDD_NOM_DOM = textBoxNomDeDomaine.Text;
+                benefAModifier.BDD_ROU_FLX = comboBoxRoutageFlux.Text;
+                benefAModifier.BDD_IDT_HOT = textBoxHote.Text;
+                benefAModifier.BDD_NOM_DOM = textBoxNomDeDomaine.Text;
 
                 // After saving, the page is no longer considered modified. Any exception above
                 // skips this line and returns false.
