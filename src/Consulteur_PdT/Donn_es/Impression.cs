@@ -756,10 +756,9 @@ namespace Consulteur_PdT.Données
                     currentBeneficiaire.DonneesBeneficiaire.InformationsBeneficiaire.ZONE_SPEC_REG
                 }) + rggLibHeight;
 
-                // Height equals sautLigne only when ZONE_SPEC_REG is empty (GetBlockHeight returns
-                // 0) and the regime text fits on one line. That case is skipped, including a
-                // one-line regime with no special zone.
-                if (height == sautLigne)
+                // The block is skipped only when both the regime and the special zone are empty.
+                if (currentBeneficiaire.DonneesFamille.InformationsFamille.RGG_COD + currentBeneficiaire.DonneesFamille.InformationsFamille.RGG_LIB == string.Empty &&
+                    currentBeneficiaire.DonneesBeneficiaire.InformationsBeneficiaire.ZONE_SPEC_REG == string.Empty)
                     return true;
 
                 if (CanPrint(height))
