@@ -263,7 +263,7 @@ namespace Consulteur_PdT
 			
 			var tmpDechargementDossier = Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.LocalApplicationData), "Sybeno");
 			if (Directory.Exists(tmpDechargementDossier)) {
-				Directory.Delete(tmpDechargementDossier);
+				Directory.Delete(tmpDechargementDossier, true);
 			}
 			
 			// Config
@@ -352,7 +352,7 @@ namespace Consulteur_PdT
 						break;
 						
 					case DialogResult.Cancel:
-						etape--;
+						if (etape > 0) { etape--; }
 						break;
 						
 					case DialogResult.Abort:
