@@ -358,12 +358,13 @@ namespace Consulteur_PdT.IHM.Assistant_Installation
                     if ( AccesBDD.ImportBase( this.textBoxRepertoireDeDonnees.Text ) )
                     {
                         //On récupère le numéro du port COM
-                        this.portCOMv1 = AccesBDD.GetParamV1( TypeParamV1.COM, this.textBoxRepertoireDeDonnees.Text );
+                        String pathV1 = AccesBDD.GetPathV1();
+                        this.portCOMv1 = AccesBDD.GetParamV1( TypeParamV1.COM, pathV1 != String.Empty ? pathV1 : this.textBoxRepertoireDeDonnees.Text );
 
                         //On renvoit OK
                         this.DialogResult = DialogResult.OK;
-                        // The COM port is read from the same folder only after ImportBase reports
-                        // success.
+                        // The COM port is read from the old settings folder only after ImportBase
+                        // reports success.
                         this.Close();
                     }
                     else
