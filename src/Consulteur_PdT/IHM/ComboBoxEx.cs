@@ -21,8 +21,8 @@ namespace Consulteur_PdT.IHM
             }
             set
             {
-                // Only the look changes here. The blocking of mouse input relies on readOnly in
-                // WndProc.
+                // Only the look changes here. The blocking of mouse and keyboard input relies on
+                // readOnly in WndProc.
                 if (value == true)
                 {
                     this.Cursor = Cursors.Default;
@@ -50,12 +50,16 @@ namespace Consulteur_PdT.IHM
         /// </summary>
         protected override void WndProc(ref Message m)
         {
-            // While read-only, mouse messages are dropped before the base ComboBox sees them, so
-            // the list cannot be opened or changed with the mouse. Other messages, keyboard
-            // included, still pass.
+            // While read-only, mouse, wheel and key messages are dropped before the base ComboBox
+            // sees them, so the list cannot be opened or changed with the mouse or the keyboard.
+            // Other messages still pass.
             if (this.readOnly)
             {
-                // These are the standard Win32 message codes: 0x0200 to 0x0203, 0x02A1 and 0x02A3.
+                // These are the standard Win32 message codes: 0x0100, 0x0102, 0x0200 to 0x0203,
+                // 0x020A, 0x02A1 and 0x02A3.
+                const int WM_KEYDOWN = 256;
+                const int WM_CHAR = 258;
+                const int WM_MOUSEWHEEL = 522;
                 const int WM_MOUSEMOVE = 512;
                 const int WM_LBUTTONDOWN = 513;
                 const int WM_LBUTTONUP = 514;
@@ -64,7 +68,8 @@ namespace Consulteur_PdT.IHM
                 const int WM_MOUSELEAVE = 675;
 
                 if (m.Msg == WM_MOUSEMOVE || m.Msg == WM_LBUTTONDOWN || m.Msg == WM_LBUTTONUP ||
-                    m.Msg == WM_LBUTTONDBLCLK || m.Msg == WM_MOUSEHOVER || m.Msg == WM_MOUSELEAVE)
+                    m.Msg == WM_LBUTTONDBLCLK || m.Msg == WM_MOUSEHOVER || m.Msg == WM_MOUSELEAVE ||
+                    m.Msg == WM_KEYDOWN || m.Msg == WM_CHAR || m.Msg == WM_MOUSEWHEEL)
                 {
                     return;
                 }
