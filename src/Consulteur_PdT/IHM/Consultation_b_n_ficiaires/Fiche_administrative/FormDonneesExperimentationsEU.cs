@@ -99,8 +99,9 @@ namespace Consulteur_PdT.IHM.Consultation_bénéficiaires.Fiche_administrative
 
     /// <summary>
     /// Writes every field back through Saisie.SaisieProtegee into the same record InitializeView
-    /// read from, even when the fields were read-only. The button's DialogResult closes the dialog
-    /// with OK after this handler.
+    /// read from, even when the fields were read-only; a validity date still showing
+    /// AccesKitInteg.DateExtremum gets back its DateMin or DateMax. The button's DialogResult
+    /// closes the dialog with OK after this handler.
     /// </summary>
     private void buttonOK_Click(object sender, EventArgs e)
     {
@@ -112,8 +113,8 @@ namespace Consulteur_PdT.IHM.Consultation_bénéficiaires.Fiche_administrative
           beneficiaire.DonneesProtegees.DonneesExperimentationsEuropeennesBeneficiaire.FORM_DAT_EXP_B = Saisie.SaisieProtegee(textBoxDateEtablissementFormulaire.Text);
           beneficiaire.DonneesProtegees.DonneesExperimentationsEuropeennesBeneficiaire.RGE_ART_EXP_B = Saisie.SaisieProtegee(textBoxArticleReglementEU.Text);
           beneficiaire.DonneesProtegees.DonneesExperimentationsEuropeennesBeneficiaire.ASS_ACT_EXP_B = Saisie.SaisieProtegee(textBoxActivite.Text);
-          beneficiaire.DonneesProtegees.DonneesExperimentationsEuropeennesBeneficiaire.VAL_DEB_EXP_B = Saisie.SaisieProtegee(textBoxValiditeDu.Text);
-          beneficiaire.DonneesProtegees.DonneesExperimentationsEuropeennesBeneficiaire.VAL_FIN_EXP_B = Saisie.SaisieProtegee(textBoxValiditeAu.Text);
+          beneficiaire.DonneesProtegees.DonneesExperimentationsEuropeennesBeneficiaire.VAL_DEB_EXP_B = (textBoxValiditeDu.Text == AccesKitInteg.DateExtremum) ? AccesKitInteg.DateMin : Saisie.SaisieProtegee(textBoxValiditeDu.Text);
+          beneficiaire.DonneesProtegees.DonneesExperimentationsEuropeennesBeneficiaire.VAL_FIN_EXP_B = (textBoxValiditeAu.Text == AccesKitInteg.DateExtremum) ? AccesKitInteg.DateMax : Saisie.SaisieProtegee(textBoxValiditeAu.Text);
           break;
 
         case TypeExperimentationEU.Famille:
@@ -122,8 +123,8 @@ namespace Consulteur_PdT.IHM.Consultation_bénéficiaires.Fiche_administrative
           beneficiaire.DonneesExperimentationsEuropeennesFamille.FORM_DAT_EXP_F = Saisie.SaisieProtegee(textBoxDateEtablissementFormulaire.Text);
           beneficiaire.DonneesExperimentationsEuropeennesFamille.RGE_ART_EXP_F = Saisie.SaisieProtegee(textBoxArticleReglementEU.Text);
           beneficiaire.DonneesExperimentationsEuropeennesFamille.ASS_ACT_EXP_F = Saisie.SaisieProtegee(textBoxActivite.Text);
-          beneficiaire.DonneesExperimentationsEuropeennesFamille.VAL_DEB_EXP_F = Saisie.SaisieProtegee(textBoxValiditeDu.Text);
-          beneficiaire.DonneesExperimentationsEuropeennesFamille.VAL_FIN_EXP_F = Saisie.SaisieProtegee(textBoxValiditeAu.Text);
+          beneficiaire.DonneesExperimentationsEuropeennesFamille.VAL_DEB_EXP_F = (textBoxValiditeDu.Text == AccesKitInteg.DateExtremum) ? AccesKitInteg.DateMin : Saisie.SaisieProtegee(textBoxValiditeDu.Text);
+          beneficiaire.DonneesExperimentationsEuropeennesFamille.VAL_FIN_EXP_F = (textBoxValiditeAu.Text == AccesKitInteg.DateExtremum) ? AccesKitInteg.DateMax : Saisie.SaisieProtegee(textBoxValiditeAu.Text);
           break;
       }
     }
