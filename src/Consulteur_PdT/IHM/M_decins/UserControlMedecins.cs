@@ -58,6 +58,7 @@ namespace Consulteur_PdT.IHM.Médecins
                         // Mets à jour la liste
                         dataGridViewListeMedecins.Rows.Remove(dataGridViewListeMedecins.SelectedRows[0]);
                         AddMedecinRow(medecinModifie);
+                        dataGridViewListeMedecins_SelectionChanged(null, null);
                         // Écrit le fichier temporaire
                         AccesBDD.Save();
                     }
@@ -165,6 +166,7 @@ namespace Consulteur_PdT.IHM.Médecins
                     // Mets à jour la liste
                     dataGridViewListeMedecins.Rows.Clear();
                     AddMedecinRow(nouveauMedecin);
+                    dataGridViewListeMedecins_SelectionChanged(null, null);
                     // Écrit le fichier temporaire
                     AccesBDD.Save();
                 }
