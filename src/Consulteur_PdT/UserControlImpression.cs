@@ -542,7 +542,7 @@ namespace Consulteur_PdT {
         }
         
         /// <summary>
-        /// Shared by every sub-option checkbox.
+        /// Shared by every sub-option checkbox and the sections without sub-options.
         /// </summary>
         private void checkBox_CheckedChanged(object sender, EventArgs e) {
             this.IsModified = true;
