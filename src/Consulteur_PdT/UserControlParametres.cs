@@ -625,20 +625,23 @@ namespace Consulteur_PdT
         #region Serialisation AppConfig
         public bool Sauver(ref AppConfig appConfig)
         {
+            // byte.TryParse accepts only 0 to 255, so "30" passes while "300" and "-1" fail even
+            // though MaxLength allows three characters. Nothing is written to appConfig when
+            // false is returned.
+            byte nDerniersJours;
+            if (!byte.TryParse(textBoxNDerniersJours.Text, out nDerniersJours))
+            {
+                errorProvider.SetError(textBoxNDerniersJours, "Cette valeur doit obligatoirement être un entier positif !");
+                return false;
+            }
+
             userControlImpression.Sauver(ref appConfig);
 
             appConfig.Lecteur_RepertoireDeDonnees = textBoxRepertoireDeDonnees.Text;
             appConfig.Lecteur_NumeroDePort = GetCOMPortName();
 
             appConfig.Performance_SaisieDynamique = checkBoxSaisieDynamiqueBeneficiaires.Checked;
-            // byte.TryParse accepts only 0 to 255, so "30" passes while "300" and "-1" fail even
-            // though MaxLength allows three characters. The printing, directory, port and search
-            // fields are already written to appConfig when false is returned.
-            if (!byte.TryParse(textBoxNDerniersJours.Text, out appConfig.Performance_NDerniersJours))
-            {
-                errorProvider.SetError(textBoxNDerniersJours, "Cette valeur doit obligatoirement être un entier positif !");
-                return false;
-            }
+            appConfig.Performance_NDerniersJours = nDerniersJours;
 
             errorProvider.Clear();
             return true;
