@@ -201,10 +201,10 @@ namespace Consulteur_PdT
             if ((Du != string.Empty) && (Au != string.Empty))
             {
                 int numero = dataGridView_AMO_PeriodesDeDroits.Rows.Add();
-                // Dates equal to DateMin or DateMax are shown as DateExtremum instead of the raw
-                // bound.
-                dataGridView_AMO_PeriodesDeDroits[column_AMO_PeriodesDroitsAMODu.Name, numero].Value = (Du != AccesKitInteg.DateMin ? Du : AccesKitInteg.DateExtremum);
-                dataGridView_AMO_PeriodesDeDroits[column_AMO_PeriodesDroitsAMOAu.Name, numero].Value = (Au != AccesKitInteg.DateMax ? Au : AccesKitInteg.DateExtremum);
+                // In read mode, dates equal to DateMin or DateMax are shown as DateExtremum instead
+                // of the raw bound. Manual entry shows and saves the raw bounds.
+                dataGridView_AMO_PeriodesDeDroits[column_AMO_PeriodesDroitsAMODu.Name, numero].Value = (saisieManuelle || Du != AccesKitInteg.DateMin ? Du : AccesKitInteg.DateExtremum);
+                dataGridView_AMO_PeriodesDeDroits[column_AMO_PeriodesDroitsAMOAu.Name, numero].Value = (saisieManuelle || Au != AccesKitInteg.DateMax ? Au : AccesKitInteg.DateExtremum);
                 // The current period is bolded only in read mode. It counts as current when the
                 // start is today or earlier and the end is strictly after today, compared with the
                 // raw bounds and not the displayed ones.
@@ -228,8 +228,8 @@ namespace Consulteur_PdT
             if ((Du != string.Empty) && (Au != string.Empty))
             {
                 int numero = dataGridView_AMO_PeriodesCouverture.Rows.Add();
-                dataGridView_AMO_PeriodesCouverture[column_AMO_PeriodesCouvertureDu.Name, numero].Value = (Du != AccesKitInteg.DateMin ? Du : AccesKitInteg.DateExtremum);
-                dataGridView_AMO_PeriodesCouverture[column_AMO_PeriodesCouvertureAu.Name, numero].Value = (Au != AccesKitInteg.DateMax ? Au : AccesKitInteg.DateExtremum);
+                dataGridView_AMO_PeriodesCouverture[column_AMO_PeriodesCouvertureDu.Name, numero].Value = (saisieManuelle || Du != AccesKitInteg.DateMin ? Du : AccesKitInteg.DateExtremum);
+                dataGridView_AMO_PeriodesCouverture[column_AMO_PeriodesCouvertureAu.Name, numero].Value = (saisieManuelle || Au != AccesKitInteg.DateMax ? Au : AccesKitInteg.DateExtremum);
                 dataGridView_AMO_PeriodesCouverture[column_AMO_PeriodesCouvertureCode.Name, numero].Value = Code;
                 if (!saisieManuelle && (AccesKitInteg.GetDate(Du) <= DateTime.Today) && (DateTime.Today < AccesKitInteg.GetDate(Au)))
                 {
