@@ -35,6 +35,9 @@ namespace ConsulteurPdT.Tests
                 benef.DonneesBeneficiaire.InformationsBeneficiaire.BEN_RNG = "1";
                 benef.DonneesFamille.InformationsFamille.NIR_ASS = "2800475123456";
                 benef.DonneesFamille.InformationsFamille.CLE_ASS = "12";
+                // Une période de droits sans fin, comme après "Dupliquer" d'une fiche lue sur carte.
+                benef.DonneesBeneficiaire.InformationsBeneficiaire.DAMO_DEB_1 = "01/01/2020";
+                benef.DonneesBeneficiaire.InformationsBeneficiaire.DAMO_FIN_1 = AccesKitInteg.DateMax;
                 Assert.True(AccesBDD.AjouterBeneficiaire(ref benef));
                 AccesBDD.Save();
 
@@ -59,12 +62,29 @@ namespace ConsulteurPdT.Tests
                 Beneficiaire relu = AccesBDD.LireBeneficiaire(benef.id);
                 Assert.Equal(new[] { "3 rue des Lilas", "69003", "Lyon", "0478000001", "0600000002" },
                              new[] { relu.BDD_ADR_BEN, relu.BDD_CP_BEN, relu.BDD_VILLE_BEN, relu.BDD_TEL1_BEN, relu.BDD_TEL2_BEN });
+                Assert.Equal(AccesKitInteg.DateMax, relu.DonneesBeneficiaire.InformationsBeneficiaire.DAMO_FIN_1);
                 fiche.Dispose();
             }
             finally
             {
                 Thread.CurrentThread.CurrentCulture = culture;
             }
+        }
+
+        [Fact]
+        public void LesDatesSansLimiteDesExperimentationsEuropeennesSontConserveesParOK()
+        {
+            Beneficiaire benef = new Beneficiaire();
+            var experimentation = benef.DonneesProtegees.DonneesExperimentationsEuropeennesBeneficiaire;
+            experimentation.VAL_DEB_EXP_B = AccesKitInteg.DateMin;
+            experimentation.VAL_FIN_EXP_B = AccesKitInteg.DateMax;
+
+            // Chemin OK de buttonDonneesEuropeennes_Click, sans ShowDialog.
+            FormDonneesExperimentationsEU form = new FormDonneesExperimentationsEU();
+            form.InitializeView(TypeExperimentationEU.Beneficiaire, ref benef, false);
+            Assert.Equal(AccesKitInteg.DateExtremum, Outils.Champ<TextBox>(form, "textBoxValiditeAu").Text);
+            Outils.Appeler(form, "buttonOK_Click");
+            Assert.Equal(new[] { AccesKitInteg.DateMin, AccesKitInteg.DateMax }, new[] { experimentation.VAL_DEB_EXP_B, experimentation.VAL_FIN_EXP_B });
         }
 
         [Fact]

@@ -91,9 +91,12 @@ namespace ConsulteurPdT.Tests
                 Assert.Equal(new[] { "30", "False", "False", ports.Last().sPort, dossier },
                              new[] { "Performance_NDerniersJours", "Performance_SaisieDynamique", "Impr_Assure", "Lecteur_NumeroDePort", "Lecteur_RepertoireDeDonnees" }.Select(c => lu[c].Value));
 
-                // A day count out of the byte range is refused.
+                // A day count out of the byte range is refused, and a new data folder typed with it
+                // is not kept, so that OK, once the count is mended, still moves the base.
                 Outils.Champ<TextBox>(parametres, "textBoxNDerniersJours").Text = "300";
+                Outils.Champ<TextBox>(parametres, "textBoxRepertoireDeDonnees").Text = NouveauDossier();
                 Assert.False(parametres.Sauver(ref config));
+                Assert.Equal(dossier, config.Lecteur_RepertoireDeDonnees);
             }
             finally { champDossier.SetValue(null, dossierOrigine); }
         }
