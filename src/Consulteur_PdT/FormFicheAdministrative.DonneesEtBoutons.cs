@@ -72,9 +72,9 @@ namespace Consulteur_PdT
             // blocks below. Only the first three rows have matching DAMO_DEB/DAMO_FIN fields, so
             // any rows past the third are counted but their dates are not stored. A null cell is
             // stored as an empty string.
-            currentBeneficiaire.DonneesBeneficiaire.InformationsBeneficiaire.NB_DRT_AMO = RemoveEmptyRows(dataGridView_AMO_PeriodesDeDroits);
+            currentBeneficiaire.DonneesBeneficiaire.InformationsBeneficiaire.NB_DRT_AMO = NombreDeLignes(dataGridView_AMO_PeriodesDeDroits);
             // The count is parsed back from the string on each test. It is written by
-            // RemoveEmptyRows just above, so it always holds a plain integer.
+            // NombreDeLignes just above, so it always holds a plain integer.
             if(byte.Parse(currentBeneficiaire.DonneesBeneficiaire.InformationsBeneficiaire.NB_DRT_AMO) > 0)
             {
                 currentBeneficiaire.DonneesBeneficiaire.InformationsBeneficiaire.DAMO_DEB_1 = dataGridView_AMO_PeriodesDeDroits[column_AMO_PeriodesDroitsAMODu.Name, 0].Value == null ? string.Empty : Validation.Saisie.SaisieProtegee(dataGridView_AMO_PeriodesDeDroits[column_AMO_PeriodesDroitsAMODu.Name, 0].Value.ToString());
@@ -94,7 +94,7 @@ namespace Consulteur_PdT
             // The same pattern applies to coverage periods, with up to seven rows mapped to
             // CC_DEB_n, CC_FIN_n, COD_ALD_n and COD_SITU_n. Rows past the seventh are counted in
             // NB_PER_CC but not stored.
-            currentBeneficiaire.DonneesProtegees.DonneesETM.NB_PER_CC = RemoveEmptyRows(dataGridView_AMO_PeriodesCouverture);
+            currentBeneficiaire.DonneesProtegees.DonneesETM.NB_PER_CC = NombreDeLignes(dataGridView_AMO_PeriodesCouverture);
             if(byte.Parse(currentBeneficiaire.DonneesProtegees.DonneesETM.NB_PER_CC) > 0)
             {
                 currentBeneficiaire.DonneesProtegees.DonneesETM.CC_DEB_1 =  dataGridView_AMO_PeriodesCouverture[column_AMO_PeriodesCouvertureDu.Name, 0].Value == null ? string.Empty : Validation.Saisie.SaisieProtegee(dataGridView_AMO_PeriodesCouverture[column_AMO_PeriodesCouvertureDu.Name, 0].Value.ToString());
@@ -198,7 +198,7 @@ namespace Consulteur_PdT
         /// excluding the placeholder "new row" that a DataGridView shows when users may add rows.
         /// An empty grid returns "0", and three filled rows return "3".
         /// </summary>
-        private string RemoveEmptyRows(DataGridView dgv)
+        private string NombreDeLignes(DataGridView dgv)
         {
             int rowtotal = 0;
             foreach (DataGridViewRow r in dgv.Rows)

@@ -381,8 +381,8 @@ namespace Consulteur_PdT
 			}
 			
 			// Leaving the loop past the last page always returns true; only Abort returns false.
-			FormTermine assistantBienvenue = new FormTermine();
-			assistantBienvenue.ShowDialog();
+			FormTermine formTermine = new FormTermine();
+			formTermine.ShowDialog();
 
 			return true;
 		}

@@ -737,11 +737,11 @@ namespace Consulteur_PdT
                         traitementEnCours.Text = "ConsulteurPdT - Retour de visite";
                         // The expected total uses the larger per-beneficiary count when the card's
                         // FLAG_PS is set.
-                        int bénéficiairesEnCarte = AccesKitInteg.TDechBenef;
-                        if (cfgCVitale.FLAG_PS == AccesKitInteg.TRUE) bénéficiairesEnCarte = AccesKitInteg.TDechBenefAvecPS;
+                        int msParEnregistrement = AccesKitInteg.TDechBenef;
+                        if (cfgCVitale.FLAG_PS == AccesKitInteg.TRUE) msParEnregistrement = AccesKitInteg.TDechBenefAvecPS;
                         // NBR_ENR must parse as a byte (0 to 255). Otherwise the exception is
                         // shown by the catch below.
-                        traitementEnCours.SetProgressMode(byte.Parse(cfgCVitale.NBR_ENR), bénéficiairesEnCarte);
+                        traitementEnCours.SetProgressMode(byte.Parse(cfgCVitale.NBR_ENR), msParEnregistrement);
                         traitementEnCours.ShowDialog();
                     }
                 }

@@ -844,11 +844,11 @@ namespace Consulteur_PdT.BDD
                                     break;
                                 case TypeAction.Demander:
                                     {
-                                        MiseAJourConflictuelle MAJ_ObjetsConserves = new MiseAJourConflictuelle();
-                                        MAJ_ObjetsConserves.objetBase = benefBase;
-                                        MAJ_ObjetsConserves.objetLecteur = benefsLecteur[i];
-                                        MAJ_ObjetsConserves.indexBenefsLecteur = i;
-                                        listMAJ.Add(MAJ_ObjetsConserves);
+                                        MiseAJourConflictuelle MAJ_ObjetsADemander = new MiseAJourConflictuelle();
+                                        MAJ_ObjetsADemander.objetBase = benefBase;
+                                        MAJ_ObjetsADemander.objetLecteur = benefsLecteur[i];
+                                        MAJ_ObjetsADemander.indexBenefsLecteur = i;
+                                        listMAJ.Add(MAJ_ObjetsADemander);
                                     }
                                     break;
                                 case TypeAction.Remplacer:

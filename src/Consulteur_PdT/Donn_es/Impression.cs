@@ -1312,7 +1312,7 @@ namespace Consulteur_PdT.Données
             {
                 // Measured at the data width so a wrapped regime label adds its extra lines to the
                 // block height.
-                RectangleF nomPatroRect = GetDrawStringRect(
+                RectangleF regimeRect = GetDrawStringRect(
                     currentBeneficiaire.DonneesFamille.InformationsFamille.RGG_COD + currentBeneficiaire.DonneesFamille.InformationsFamille.RGG_LIB,
                     dataFont,
                     -1,
@@ -1330,7 +1330,7 @@ namespace Consulteur_PdT.Données
                     currentBeneficiaire.DonneesFamille.ServiceAMOFamille.LIB_COD_SEF,
                     currentBeneficiaire.DonneesFamille.ServiceAMOFamille.DEB_SEF + currentBeneficiaire.DonneesFamille.ServiceAMOFamille.FIN_SEF,
                     currentBeneficiaire.DonneesFamille.NomPatronymique.NOM_PAT
-                }) + (int)nomPatroRect.Height;
+                }) + (int)regimeRect.Height;
 
                 // The NIR line is always drawn, but with no other data the block is skipped, NIR
                 // included.
@@ -1523,7 +1523,7 @@ namespace Consulteur_PdT.Données
                     }
 
                     // Calcul de la hauteur des données en fonctions des retour chariots
-                    int heightDeTaCheMere = GetBlockHeight(BlockType.Item, new string[]{
+                    int heightCoordonneesMutuelle = GetBlockHeight(BlockType.Item, new string[]{
                         mutuelle.BDD_NOM_MUT,
                         mutuelle.BDD_ADR_MUT,
                         mutuelle.BDD_CP_MUT + mutuelle.BDD_VILLE_MUT,
@@ -1532,7 +1532,7 @@ namespace Consulteur_PdT.Données
 
                     // With nothing to show, both sub-flags are set so a later page does not retry
                     // them.
-                    if ((height + heightDeTaCheMere) == 0)
+                    if ((height + heightCoordonneesMutuelle) == 0)
                     {
                         mutuelleCarteIdentificationSet = true;
                         coordsMutuelleCarteVitaleSet = true;
@@ -1545,8 +1545,8 @@ namespace Consulteur_PdT.Données
                     int addHeightCat = 0;
                     if (currentConfig.Impr_MutuelleCarte && height != 0)
                         addHeightCat = height;
-                    else if (currentConfig.Impr_CoordonneesMutuelleCarte && heightDeTaCheMere != 0)
-                        addHeightCat = heightDeTaCheMere;
+                    else if (currentConfig.Impr_CoordonneesMutuelleCarte && heightCoordonneesMutuelle != 0)
+                        addHeightCat = heightCoordonneesMutuelle;
 
                     if (CanPrint(35 + addHeightCat))
                     {
@@ -1965,7 +1965,7 @@ namespace Consulteur_PdT.Données
                     }
 
                     // Calcul de la hauteur des données en fonctions des retour chariots
-                    int heightDeTaCheMere = GetBlockHeight(BlockType.Item, new string[]{
+                    int heightCoordonneesMutuelle = GetBlockHeight(BlockType.Item, new string[]{
                         mutuelle.BDD_NOM_MUT,
                         mutuelle.BDD_ADR_MUT,
                         mutuelle.BDD_CP_MUT + mutuelle.BDD_VILLE_MUT,
@@ -1975,7 +1975,7 @@ namespace Consulteur_PdT.Données
                     // 25 is one line plus untitled chrome. With type "1", that line is the
                     // convention label, so a sheet whose only paper data is the convention is
                     // skipped.
-                    if ((height + heightDeTaCheMere == 25) && (currentBeneficiaire.BDD_TYP_ATTES == "1"))
+                    if ((height + heightCoordonneesMutuelle == 25) && (currentBeneficiaire.BDD_TYP_ATTES == "1"))
                     {
                         mutuelleAttestationPapierIdentificationSet = true;
                         coordsMutuelleAttestationPapierSet = true;
@@ -1987,8 +1987,8 @@ namespace Consulteur_PdT.Données
                     int addHeightCat = 0;
                     if (currentConfig.Impr_AttestationPapierMutuelle && height != 0)
                         addHeightCat = height;
-                    else if (currentConfig.Impr_CoordonneesMutuellePapier && heightDeTaCheMere != 0)
-                        addHeightCat = heightDeTaCheMere;
+                    else if (currentConfig.Impr_CoordonneesMutuellePapier && heightCoordonneesMutuelle != 0)
+                        addHeightCat = heightCoordonneesMutuelle;
 
                     if (CanPrint(35 + addHeightCat))
                     {

@@ -1038,25 +1038,25 @@ namespace Consulteur_PdT.KitIntegrateur
             try
             {
                 ushort nbreComPorts = 0;
-                StringBuilder str1 = new StringBuilder(1024);
-                bool Flag1 = false;
+                StringBuilder portsDll = new StringBuilder(1024);
+                bool portsDllOK = false;
                 bool doublon = false;
 
                 try
                 {
-                    // The DLL fills str1 as "description|number|description|number…". If the call
-                    // fails, Flag1 stays false and only the registry is used.
-                    Flag1 = getPortComAvailable2(str1, str1.Capacity);
+                    // The DLL fills portsDll as "description|number|description|number…". If the
+                    // call fails, portsDllOK stays false and only the registry is used.
+                    portsDllOK = getPortComAvailable2(portsDll, portsDll.Capacity);
                 }
                 catch { }
 
-                RegistryKey registry1 = Registry.LocalMachine.OpenSubKey(@"SYSTEM\CurrentControlSet\Services\usbser\Enum");
+                RegistryKey cleUsbser = Registry.LocalMachine.OpenSubKey(@"SYSTEM\CurrentControlSet\Services\usbser\Enum");
                 // An empty string splits into one element, and 1 / 2 = 0 pairs, so no DLL entries
                 // are created.
-                string[] sComList = str1.ToString().Split('|');
+                string[] sComList = portsDll.ToString().Split('|');
 
-                StrCOM[] strCom = new StrCOM[((sComList.Length / 2) + (registry1 == null ? 0 : System.Convert.ToInt32(registry1.GetValue("Count"))))];//Taille du tableau des ports 
-                if (Flag1)
+                StrCOM[] strCom = new StrCOM[((sComList.Length / 2) + (cleUsbser == null ? 0 : System.Convert.ToInt32(cleUsbser.GetValue("Count"))))];//Taille du tableau des ports 
+                if (portsDllOK)
                 {
                     for (int i = 0; i < (sComList.Length / 2); ++i)//Recherches :      
                     {
@@ -1083,13 +1083,13 @@ namespace Consulteur_PdT.KitIntegrateur
                     }
                     // Without the registry key, the DLL list alone is returned, including unused
                     // slots.
-                    if (registry1 == null)
+                    if (cleUsbser == null)
                     { return strCom; }
                 }
-                if (registry1 != null)
+                if (cleUsbser != null)
                 {
-                    registry1.GetValueNames();
-                    string[] sComListSupp = new string[Convert.ToInt32(registry1.GetValue("Count"))];
+                    cleUsbser.GetValueNames();
+                    string[] sComListSupp = new string[Convert.ToInt32(cleUsbser.GetValue("Count"))];
                     string sFriendly = null;
                     // The loop count equals the registry "Count" value. Each numbered value names
                     // a device key under Enum.
@@ -1097,7 +1097,7 @@ namespace Consulteur_PdT.KitIntegrateur
                     {
                         int cpt = 0;
                         string s = null;
-                        sComListSupp[i] = (string)registry1.GetValue((i).ToString());
+                        sComListSupp[i] = (string)cleUsbser.GetValue((i).ToString());
                         RegistryKey registry = Registry.LocalMachine.OpenSubKey(@"SYSTEM\CurrentControlSet\Enum\" + sComListSupp[i]);
                         strCom[nbreComPorts] = new StrCOM();
                         // FriendlyName is expected to look like "Description (COM3)": the text

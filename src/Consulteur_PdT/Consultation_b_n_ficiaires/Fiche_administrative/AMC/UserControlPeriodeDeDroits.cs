@@ -197,7 +197,7 @@ namespace Consulteur_PdT.Consultation_bénéficiaires.Fiche_administrative.AMC
         /// Counts rows other than the add-row placeholder and returns the count as a decimal
         /// string, leaving the grid unchanged. Two entered periods plus the add row give "2".
         /// </summary>
-        private string RemoveEmptyRows(DataGridView dgv)
+        private string NombreDeLignes(DataGridView dgv)
         {
             int nbRows = 0;
             foreach (DataGridViewRow row in dgv.Rows)
@@ -220,7 +220,7 @@ namespace Consulteur_PdT.Consultation_bénéficiaires.Fiche_administrative.AMC
                 switch (currentType)
                 {
                     case TypeDroits.CMU:
-                        benefAModifier.DonneesBeneficiaire.DonnesComplementaires.NB_DRT_CMU = RemoveEmptyRows(dataGridViewPeriodesDeDroits);
+                        benefAModifier.DonneesBeneficiaire.DonnesComplementaires.NB_DRT_CMU = NombreDeLignes(dataGridViewPeriodesDeDroits);
 
                         if (byte.Parse(benefAModifier.DonneesBeneficiaire.DonnesComplementaires.NB_DRT_CMU) > 0)
                         {
@@ -240,7 +240,7 @@ namespace Consulteur_PdT.Consultation_bénéficiaires.Fiche_administrative.AMC
                         break;
 
                     case TypeDroits.Mutuelle:
-                        benefAModifier.DonneesBeneficiaire.DonnesComplementaires.NB_DRT_AMC = RemoveEmptyRows(dataGridViewPeriodesDeDroits);
+                        benefAModifier.DonneesBeneficiaire.DonnesComplementaires.NB_DRT_AMC = NombreDeLignes(dataGridViewPeriodesDeDroits);
 
                         if (byte.Parse(benefAModifier.DonneesBeneficiaire.DonnesComplementaires.NB_DRT_AMC) > 0)
                         {

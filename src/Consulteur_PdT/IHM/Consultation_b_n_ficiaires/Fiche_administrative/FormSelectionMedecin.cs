@@ -14,8 +14,8 @@ namespace Consulteur_PdT.IHM.Consultation_bénéficiaires.Fiche_administrative
             // Finds the doctor list's children by name; if those names change, the casts yield
             // null and the constructor throws. The delete button is hidden because this dialog
             // only selects.
-            Control fd = (((userControlMedecins.Controls["groupBoxListeMedecins"] as GroupBox).Controls["buttonSupprimer"]) as Button);
-            fd.Visible = false;
+            Button buttonSupprimer = (((userControlMedecins.Controls["groupBoxListeMedecins"] as GroupBox).Controls["buttonSupprimer"]) as Button);
+            buttonSupprimer.Visible = false;
 
             DataGridView dataGridViewListeMedecins = ((userControlMedecins.Controls["groupBoxListeMedecins"] as GroupBox).Controls["dataGridViewListeMedecins"]) as DataGridView;
             dataGridViewListeMedecins.CellDoubleClick += new DataGridViewCellEventHandler(FormSelectionMedecin_CellDoubleClick);
