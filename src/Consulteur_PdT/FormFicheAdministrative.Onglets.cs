@@ -46,10 +46,10 @@ namespace Consulteur_PdT
                     textBox_Assure_LibelleCodeSEF.Text = currentBeneficiaire.DonneesFamille.ServiceAMOFamille.LIB_COD_SEF;
                     if (currentBeneficiaire.DonneesFamille.ServiceAMOFamille.FLAG_DATE_SEF == KitIntegrateur.AccesKitInteg.TRUE)
                     {
-                        // A start of "00/00/0000" or an end of "99/99/9999" is shown as blank
+                        // A start of DateMin or an end of DateMax is shown as blank
                         // instead of the raw bound.
-                        textBox_Assure_ServiceAMODu.Text = (currentBeneficiaire.DonneesFamille.ServiceAMOFamille.DEB_SEF == "00/00/0000" ? string.Empty : currentBeneficiaire.DonneesFamille.ServiceAMOFamille.DEB_SEF);
-                        textBox_Assure_ServiceAMOAu.Text = (currentBeneficiaire.DonneesFamille.ServiceAMOFamille.FIN_SEF == "99/99/9999" ? string.Empty : currentBeneficiaire.DonneesFamille.ServiceAMOFamille.FIN_SEF);
+                        textBox_Assure_ServiceAMODu.Text = (currentBeneficiaire.DonneesFamille.ServiceAMOFamille.DEB_SEF == AccesKitInteg.DateMin ? string.Empty : currentBeneficiaire.DonneesFamille.ServiceAMOFamille.DEB_SEF);
+                        textBox_Assure_ServiceAMOAu.Text = (currentBeneficiaire.DonneesFamille.ServiceAMOFamille.FIN_SEF == AccesKitInteg.DateMax ? string.Empty : currentBeneficiaire.DonneesFamille.ServiceAMOFamille.FIN_SEF);
                     }
                 }
                 textBox_Assure_NumeroSerieCarte.Text = currentBeneficiaire.DonneesFamille.DonneesCarteVitale.NUM_CV;

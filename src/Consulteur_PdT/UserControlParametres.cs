@@ -150,8 +150,6 @@ namespace Consulteur_PdT
 
                 FormGeneral.SaveAppConfig(currentAppConfig);
 
-                string strError = string.Empty;
-
                 // Answering Yes moves the current base, replacing any data already in the new
                 // folder. Answering No creates an empty base there if needed and reopens the data
                 // layer on it.

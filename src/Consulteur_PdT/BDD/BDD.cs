@@ -587,7 +587,7 @@ namespace Consulteur_PdT.BDD
             {
                 Beneficiaire[] temp = AccesKitInteg.ParseCSP_V1(file);
                 listOfArray.Add(temp);
-                totalLength += (long)temp.Length;
+                totalLength += temp.Length;
             }
 
             result = new Beneficiaire[totalLength];
@@ -595,7 +595,7 @@ namespace Consulteur_PdT.BDD
             foreach (Beneficiaire[] sourceArray in listOfArray)
             {
                 sourceArray.CopyTo(result, index);
-                index += (long)sourceArray.Length;
+                index += sourceArray.Length;
             }
 
             return result;

@@ -1503,9 +1503,7 @@ namespace Consulteur_PdT.Données
                            -1,
                            absoluteTab_Data,
                            absoluteTab_End);
-                    int CMURetTrtHeight = (int)trtSDRect.Height;
-
-                    height += CMURetTrtHeight;
+                    height += (int)trtSDRect.Height;
 
                     // The complementary insurer is looked up by its card number. Only a single
                     // match with a non-empty number is used; otherwise a blank Mutuelle stands in.

@@ -52,12 +52,11 @@ namespace Consulteur_PdT.IHM
         /// <returns>Retourne le résultat de l'opération</returns>
         public static bool FlashWindowEx(System.Windows.Forms.Form frm)
         {
-            IntPtr hWnd = frm.Handle;
             FLASHWINFO fInfo = new(); // On crée une nouvelle structure d'informations
 
             // cbSize must hold the marshalled size of the struct for the call to be accepted.
             fInfo.cbSize = Convert.ToUInt32(Marshal.SizeOf(fInfo));
-            fInfo.hwnd = hWnd;
+            fInfo.hwnd = frm.Handle;
             // Flashes caption and tray until the window comes to the foreground; TIMERNOFG already
             // includes the TIMER bit.
             fInfo.dwFlags = FLASHW_ALL | FLASHW_TIMERNOFG;

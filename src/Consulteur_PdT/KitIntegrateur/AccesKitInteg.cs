@@ -1104,7 +1104,7 @@ namespace Consulteur_PdT.KitIntegrateur
                         // before "(" is the description and the text inside the parentheses is the
                         // port. A missing parenthesis throws, and the outer catch then returns an
                         // empty list.
-                        sFriendly = (string)registry.GetValue("FriendlyName".ToString());
+                        sFriendly = (string)registry.GetValue("FriendlyName");
                         //Récupérer les caractère pour obtenir la DESCRIPTION
                         while ('(' != sFriendly[cpt])
                         {

@@ -171,7 +171,7 @@ namespace Consulteur_PdT.IHM.Consultation_bénéficiaires
         private void buttonEnregistrer_Click(object sender, EventArgs e)
         {
             ArrayList list = new ArrayList();
-            foreach (DataGridViewRow row in (IEnumerable) this.dataGridViewEnregistrementPartiel.Rows)
+            foreach (DataGridViewRow row in this.dataGridViewEnregistrementPartiel.Rows)
             {
                 // The row Tag holds the beneficiary's index in the array passed to InitializeView,
                 // and it moves with the row when the grid is sorted. The chosen beneficiaries are
@@ -197,7 +197,7 @@ namespace Consulteur_PdT.IHM.Consultation_bénéficiaires
 
         private void checkBoxSelectionnerTout_CheckedChanged(object sender, EventArgs e)
         {
-            foreach (DataGridViewRow row in (IEnumerable) this.dataGridViewEnregistrementPartiel.Rows)
+            foreach (DataGridViewRow row in this.dataGridViewEnregistrementPartiel.Rows)
             {
                 // The row Tags are the numbers 0 to n-1, one per row, so every row gets set even
                 // after a sort changes the order.
