@@ -673,7 +673,7 @@ namespace Consulteur_PdT.BDD
         }
 
         // -- Traitements conditionnels sur un objet Beneficiaire
-        private static string GetDateNais2(Beneficiaire benef)
+        private static string GetDateNaisAlternative(Beneficiaire benef)
         {
             string result = AccesKitInteg.GetFullDate(benef.DonneesBeneficiaire.InformationsBeneficiaire.NAIS_BEN,
                                                       benef.DonneesBeneficiaire.InformationsBeneficiaire.BEN_RNG == "Enfant");
@@ -700,12 +700,12 @@ namespace Consulteur_PdT.BDD
 
         public static bool ControleDesDonneesBeneficiaire(ref Beneficiaire benefLecteur, ref Beneficiaire benefBase, ref TypeAction action)
         {
-            string naisBenef = GetDateNais2(benefLecteur);
+            string naisBenef = GetDateNaisAlternative(benefLecteur);
             if (naisBenef != string.Empty)
             {
                 // The stored birth date may be in either the full form or the short form returned
-                // by GetDateNais2, so both are accepted in an OR group. That group is closed by
-                // the ")and" further down, so the leading "or" is required here.
+                // by GetDateNaisAlternative, so both are accepted in an OR group. That group is
+                // closed by the ")and" further down, so the leading "or" is required here.
                 naisBenef = @"or DonneesBeneficiaire/InformationsBeneficiaire/@NAIS_BEN=" + LitteralXPath(naisBenef);
             }
             
