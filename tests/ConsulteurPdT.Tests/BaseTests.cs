@@ -1,4 +1,5 @@
 using System;
+using System.Linq;
 using Consulteur_PdT.BDD;
 using Xunit;
 
@@ -86,6 +87,37 @@ namespace ConsulteurPdT.Tests
             Assert.Equal("0102030405", AccesBDD.LireBeneficiaire(b.id).BDD_TEL1_BEN);
             Assert.True(AccesBDD.SupprimerElementBDD(TypeObjetBDD.Beneficiaire, b.id));
             Assert.Empty(AccesBDD.RechercherBeneficiaires(ModeRecherche.Tous, string.Empty));
+        }
+
+        [Fact]
+        public void UneFicheDeCarteEtSaCopieManuelleGardentChacuneLeursModifications()
+        {
+            Outils.NouvelleBase();
+            Beneficiaire carte = NouveauBeneficiaire("MARTIN", "01/01/2024");
+            Beneficiaire copie = NouveauBeneficiaire("MARTIN", "01/01/2024");
+            copie.BDD_ORIG_ENREG = Consulteur_PdT.KitIntegrateur.AccesKitInteg.TRUE;
+            AccesBDD.AjouterBeneficiaire(ref carte);
+            AccesBDD.AjouterBeneficiaire(ref copie);
+            string[] ids = { carte.id, copie.id };
+            copie.BDD_TEL1_BEN = "copie";
+            Assert.True(AccesBDD.ModifierBeneficiaire(copie));
+            carte.BDD_TEL1_BEN = "carte";
+            Assert.True(AccesBDD.ModifierBeneficiaire(carte));
+            Assert.Equal(new[] { "carte", "copie" }, ids.Select(id => AccesBDD.LireBeneficiaire(id).BDD_TEL1_BEN));
+        }
+
+        [Fact]
+        public void UnEnfantReluAvecLAnneeSurDeuxChiffresNEstPasAjouteUneSecondeFois()
+        {
+            Outils.NouvelleBase();
+            foreach (string naissance in new[] { "02/09/2012", "02/09/12" })
+            {
+                Beneficiaire[] carte = { NouveauBeneficiaire("PETIT", "01/01/2024") };
+                carte[0].DonneesBeneficiaire.InformationsBeneficiaire.BEN_QLT = "Enfant";
+                carte[0].DonneesBeneficiaire.InformationsBeneficiaire.NAIS_BEN = naissance;
+                Assert.True(AccesBDD.AjouterBeneficiaires(ref carte));
+            }
+            Assert.Single(AccesBDD.RechercherBeneficiaires(ModeRecherche.Tous, ""));
         }
 
         [Fact]

@@ -476,9 +476,7 @@ namespace Consulteur_PdT.BDD
             RegistryKey HKLM = Microsoft.Win32.Registry.LocalMachine;
             try
             {
-                // The key is opened with write access, which needs administrator rights on HKLM.
-                // Without them the catch returns an empty string.
-                RegistryKey clef = HKLM.OpenSubKey(@"Software\Microsoft\Windows\CurrentVersion\Uninstall\Consulteur 32_is1", true);
+                RegistryKey clef = HKLM.OpenSubKey(@"Software\Microsoft\Windows\CurrentVersion\Uninstall\Consulteur 32_is1");
                 if (clef == null)
                 {
                     return string.Empty;
@@ -586,6 +584,7 @@ namespace Consulteur_PdT.BDD
             foreach (string file in files)
             {
                 Beneficiaire[] temp = AccesKitInteg.ParseCSP_V1(file);
+                if (temp == null) { return null; }
                 listOfArray.Add(temp);
                 totalLength += temp.Length;
             }
@@ -676,7 +675,7 @@ namespace Consulteur_PdT.BDD
         private static string GetDateNaisAlternative(Beneficiaire benef)
         {
             string result = AccesKitInteg.GetFullDate(benef.DonneesBeneficiaire.InformationsBeneficiaire.NAIS_BEN,
-                                                      benef.DonneesBeneficiaire.InformationsBeneficiaire.BEN_RNG == "Enfant");
+                                                      benef.DonneesBeneficiaire.InformationsBeneficiaire.BEN_QLT == "Enfant");
 
             // Si il ne manque pas de caractères à la date de naissance
             if (result == benef.DonneesBeneficiaire.InformationsBeneficiaire.NAIS_BEN)
@@ -950,15 +949,16 @@ namespace Consulteur_PdT.BDD
                                         @" and DonneesFamille/InformationsFamille/@NIR_ASS=" +
                         LitteralXPath(beneficiaire.DonneesFamille.InformationsFamille.NIR_ASS) +
                                         @" and DonneesFamille/InformationsFamille/@CLE_ASS=" +
-                        LitteralXPath(beneficiaire.DonneesFamille.InformationsFamille.CLE_ASS) + @"]";
+                        LitteralXPath(beneficiaire.DonneesFamille.InformationsFamille.CLE_ASS) +
+                                        @" and @BDD_ORIG_ENREG=" + LitteralXPath(beneficiaire.BDD_ORIG_ENREG) + @"]";
             XmlNode result = BDD.SelectSingleNode(requete);
             if (result == null)
             {
                 return false;
             }
-            // The lookup key has no BDD_ORIG_ENREG term, unlike the import check. If several
-            // records match, the first one in the document is replaced, and the record keeps its
-            // id.
+            // The lookup key has the same BDD_ORIG_ENREG term as the add check, so a manual copy
+            // and the card record it was duplicated from are each replaced only by their own save.
+            // The record keeps its id.
             beneficiaire.id = result.Attributes["id"].Value;
 
             SupprimerElementBDD(TypeObjetBDD.Beneficiaire, result.Attributes["id"].Value);
