@@ -1,6 +1,8 @@
 using System;
 using System.Collections;
 using System.ComponentModel;
+using System.Drawing;
+using System.Drawing.Imaging;
 using System.Drawing.Printing;
 using System.IO;
 using System.Linq;
@@ -137,16 +139,55 @@ namespace ConsulteurPdT.Tests
             int[] pages = new int[2];
             for (int i = 0; i < 2; i++)
             {
-                FormImpression form = new FormImpression();
-                form.InitializeView(config, benef);
-                PrintDocument document = Outils.Champ<PrintDocument>(form, "printDocument");
-                PreviewPrintController apercu = new PreviewPrintController();
-                document.PrintController = apercu;
-                document.Print();
-                pages[i] = apercu.GetPreviewPageInfo().Length;
+                pages[i] = Pages(config, benef).Length;
                 config.Impr_Commentaires = false;
             }
             Assert.Equal(new[] { 2, 1 }, pages);
+
+            // Chaque paire s'imprime pareil : ville et cedex sans code postal ; période CMU sans fin ;
+            // attestation papier jamais ouverte, sans bande vide ; service associé de type « Non renseigné ».
+            Caisse caisse = new Caisse { BDD_VILLE_CAISSE = "PARIS", BDD_CEDEX_CAISSE = "CEDEX 19" };
+            Assert.True(AccesBDD.AjouterCaisse(ref caisse));
+            Beneficiaire[] paire = { Benef("MARTIN", "01/06/2021", ""), Benef("MARTIN", "01/06/2021", "") };
+            foreach (Beneficiaire b in paire)
+            {
+                b.BDD_ORIG_ENREG = AccesKitInteg.TRUE;
+                b.DonneesBeneficiaire.DonnesComplementaires.TYP_COMP = "3";
+                b.DonneesBeneficiaire.DonnesComplementaires.DCMU_DEB_1 = "01/01/2024";
+            }
+            paire[0].DonneesBeneficiaire.DonnesComplementaires.DCMU_FIN_1 = "99/99/9999";
+            paire[1].DonneesBeneficiaire.DonnesComplementaires.DCMU_FIN_1 = "...";
+            paire[1].BDD_TYP_ATTES = "1";
+            string rendu = Rendu(paire[0]);
+            caisse.BDD_CP_CAISSE = " PARIS"; caisse.BDD_VILLE_CAISSE = "CEDEX"; caisse.BDD_CEDEX_CAISSE = "19";
+            Assert.True(AccesBDD.ModifierCaisse(caisse));
+            Assert.Equal(rendu, Rendu(paire[1]));
+            paire[0].BDD_SER_ASS = paire[1].BDD_SER_ASS = "X";
+            paire[0].BDD_TYP_SER = "Non renseigné";
+            paire[1].BDD_TYP_ATTES = "";
+            Assert.Equal(Rendu(paire[0]), Rendu(paire[1]));
+        }
+
+        static Image[] Pages(AppConfig config, Beneficiaire benef)
+        {
+            FormImpression form = new FormImpression();
+            form.InitializeView(config, benef);
+            PrintDocument document = Outils.Champ<PrintDocument>(form, "printDocument");
+            PreviewPrintController apercu = new PreviewPrintController();
+            document.PrintController = apercu;
+            document.Print();
+            return apercu.GetPreviewPageInfo().Select(p => p.Image).ToArray();
+        }
+
+        // Les pages en PNG sans les 80 du bas : le pied de page donne l'heure d'impression.
+        static string Rendu(Beneficiaire benef)
+        {
+            return string.Concat(Pages(new AppConfig(), benef).Select(page =>
+            {
+                MemoryStream png = new MemoryStream();
+                new Bitmap(page).Clone(new Rectangle(0, 0, page.Width, page.Height - 80), PixelFormat.Format32bppArgb).Save(png, ImageFormat.Png);
+                return Convert.ToBase64String(png.ToArray());
+            }));
         }
     }
 }

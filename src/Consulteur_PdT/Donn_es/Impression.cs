@@ -953,9 +953,7 @@ namespace Consulteur_PdT.Données
                         currentTaskParams.Graphics.DrawString(caisse.BDD_ADR1_CAISSE, dataFont, dataTextBrush, absoluteTab_Data, tempY, leftHoriz);
                         tempY += caisse.BDD_ADR1_CAISSE.Split('\n').Length * sautLigne;
                     }
-                    // The postcode line is tested on BDD_CP_CAISSE alone, while the height counts
-                    // the concatenation of postcode, city and cedex.
-                    if (caisse.BDD_CP_CAISSE != string.Empty)
+                    if (caisse.BDD_CP_CAISSE + caisse.BDD_VILLE_CAISSE + caisse.BDD_CEDEX_CAISSE != string.Empty)
                     {
                         currentTaskParams.Graphics.DrawString(caisse.BDD_CP_CAISSE + " " + caisse.BDD_VILLE_CAISSE + " " + caisse.BDD_CEDEX_CAISSE, dataFont, dataTextBrush, absoluteTab_Data, tempY, leftHoriz);
                         tempY += sautLigne;
@@ -1722,19 +1720,17 @@ namespace Consulteur_PdT.Données
                     }
                     if (currentBeneficiaire.DonneesBeneficiaire.DonnesComplementaires.DCMU_DEB_1 + currentBeneficiaire.DonneesBeneficiaire.DonnesComplementaires.DCMU_FIN_1 != string.Empty)
                     {
-                        // CMU and complementary dates are printed raw here, without
-                        // GetPrintableDate.
-                        currentTaskParams.Graphics.DrawString("du " + currentBeneficiaire.DonneesBeneficiaire.DonnesComplementaires.DCMU_DEB_1 + " au " + currentBeneficiaire.DonneesBeneficiaire.DonnesComplementaires.DCMU_FIN_1, dataFont, dataTextBrush, absoluteTab_Data, tempY, leftHoriz);
+                        currentTaskParams.Graphics.DrawString("du " + KitIntegrateur.AccesKitInteg.GetPrintableDate(currentBeneficiaire.DonneesBeneficiaire.DonnesComplementaires.DCMU_DEB_1) + " au " + KitIntegrateur.AccesKitInteg.GetPrintableDate(currentBeneficiaire.DonneesBeneficiaire.DonnesComplementaires.DCMU_FIN_1), dataFont, dataTextBrush, absoluteTab_Data, tempY, leftHoriz);
                         tempY += sautLigne;
                     }
                     if (currentBeneficiaire.DonneesBeneficiaire.DonnesComplementaires.DCMU_DEB_2 + currentBeneficiaire.DonneesBeneficiaire.DonnesComplementaires.DCMU_FIN_2 != string.Empty)
                     {
-                        currentTaskParams.Graphics.DrawString("du " + currentBeneficiaire.DonneesBeneficiaire.DonnesComplementaires.DCMU_DEB_2 + " au " + currentBeneficiaire.DonneesBeneficiaire.DonnesComplementaires.DCMU_FIN_2, dataFont, dataTextBrush, absoluteTab_Data, tempY, leftHoriz);
+                        currentTaskParams.Graphics.DrawString("du " + KitIntegrateur.AccesKitInteg.GetPrintableDate(currentBeneficiaire.DonneesBeneficiaire.DonnesComplementaires.DCMU_DEB_2) + " au " + KitIntegrateur.AccesKitInteg.GetPrintableDate(currentBeneficiaire.DonneesBeneficiaire.DonnesComplementaires.DCMU_FIN_2), dataFont, dataTextBrush, absoluteTab_Data, tempY, leftHoriz);
                         tempY += sautLigne;
                     }
                     if (currentBeneficiaire.DonneesBeneficiaire.DonnesComplementaires.DCMU_DEB_3 + currentBeneficiaire.DonneesBeneficiaire.DonnesComplementaires.DCMU_FIN_3 != string.Empty)
                     {
-                        currentTaskParams.Graphics.DrawString("du " + currentBeneficiaire.DonneesBeneficiaire.DonnesComplementaires.DCMU_DEB_3 + " au " + currentBeneficiaire.DonneesBeneficiaire.DonnesComplementaires.DCMU_FIN_3, dataFont, dataTextBrush, absoluteTab_Data, tempY, leftHoriz);
+                        currentTaskParams.Graphics.DrawString("du " + KitIntegrateur.AccesKitInteg.GetPrintableDate(currentBeneficiaire.DonneesBeneficiaire.DonnesComplementaires.DCMU_DEB_3) + " au " + KitIntegrateur.AccesKitInteg.GetPrintableDate(currentBeneficiaire.DonneesBeneficiaire.DonnesComplementaires.DCMU_FIN_3), dataFont, dataTextBrush, absoluteTab_Data, tempY, leftHoriz);
                         tempY += sautLigne;
                     }
 
@@ -1764,17 +1760,17 @@ namespace Consulteur_PdT.Données
                     }
                     if (currentBeneficiaire.DonneesBeneficiaire.DonnesComplementaires.DAMC_DEB_1 + currentBeneficiaire.DonneesBeneficiaire.DonnesComplementaires.DAMC_FIN_1 != string.Empty)
                     {
-                        currentTaskParams.Graphics.DrawString("du " + currentBeneficiaire.DonneesBeneficiaire.DonnesComplementaires.DAMC_DEB_1 + " au " + currentBeneficiaire.DonneesBeneficiaire.DonnesComplementaires.DAMC_FIN_1, dataFont, dataTextBrush, absoluteTab_Data, tempY, leftHoriz);
+                        currentTaskParams.Graphics.DrawString("du " + KitIntegrateur.AccesKitInteg.GetPrintableDate(currentBeneficiaire.DonneesBeneficiaire.DonnesComplementaires.DAMC_DEB_1) + " au " + KitIntegrateur.AccesKitInteg.GetPrintableDate(currentBeneficiaire.DonneesBeneficiaire.DonnesComplementaires.DAMC_FIN_1), dataFont, dataTextBrush, absoluteTab_Data, tempY, leftHoriz);
                         tempY += sautLigne;
                     }
                     if (currentBeneficiaire.DonneesBeneficiaire.DonnesComplementaires.DAMC_DEB_2 + currentBeneficiaire.DonneesBeneficiaire.DonnesComplementaires.DAMC_FIN_2 != string.Empty)
                     {
-                        currentTaskParams.Graphics.DrawString("du " + currentBeneficiaire.DonneesBeneficiaire.DonnesComplementaires.DAMC_DEB_2 + " au " + currentBeneficiaire.DonneesBeneficiaire.DonnesComplementaires.DAMC_FIN_2, dataFont, dataTextBrush, absoluteTab_Data, tempY, leftHoriz);
+                        currentTaskParams.Graphics.DrawString("du " + KitIntegrateur.AccesKitInteg.GetPrintableDate(currentBeneficiaire.DonneesBeneficiaire.DonnesComplementaires.DAMC_DEB_2) + " au " + KitIntegrateur.AccesKitInteg.GetPrintableDate(currentBeneficiaire.DonneesBeneficiaire.DonnesComplementaires.DAMC_FIN_2), dataFont, dataTextBrush, absoluteTab_Data, tempY, leftHoriz);
                         tempY += sautLigne;
                     }
                     if (currentBeneficiaire.DonneesBeneficiaire.DonnesComplementaires.DAMC_DEB_3 + currentBeneficiaire.DonneesBeneficiaire.DonnesComplementaires.DAMC_FIN_3 != string.Empty)
                     {
-                        currentTaskParams.Graphics.DrawString("du " + currentBeneficiaire.DonneesBeneficiaire.DonnesComplementaires.DAMC_DEB_3 + " au " + currentBeneficiaire.DonneesBeneficiaire.DonnesComplementaires.DAMC_FIN_3, dataFont, dataTextBrush, absoluteTab_Data, tempY, leftHoriz);
+                        currentTaskParams.Graphics.DrawString("du " + KitIntegrateur.AccesKitInteg.GetPrintableDate(currentBeneficiaire.DonneesBeneficiaire.DonnesComplementaires.DAMC_DEB_3) + " au " + KitIntegrateur.AccesKitInteg.GetPrintableDate(currentBeneficiaire.DonneesBeneficiaire.DonnesComplementaires.DAMC_FIN_3), dataFont, dataTextBrush, absoluteTab_Data, tempY, leftHoriz);
                         tempY += sautLigne;
                     }
 
@@ -1972,8 +1968,8 @@ namespace Consulteur_PdT.Données
 
                     // 25 is one line plus untitled chrome. With type "1", that line is the
                     // convention label, so a sheet whose only paper data is the convention is
-                    // skipped.
-                    if ((height + heightCoordonneesMutuelle == 25) && (currentBeneficiaire.BDD_TYP_ATTES == "1"))
+                    // skipped, as is one with no paper data at all.
+                    if ((height + heightCoordonneesMutuelle == 0) || ((height + heightCoordonneesMutuelle == 25) && (currentBeneficiaire.BDD_TYP_ATTES == "1")))
                     {
                         mutuelleAttestationPapierIdentificationSet = true;
                         coordsMutuelleAttestationPapierSet = true;
@@ -2159,12 +2155,10 @@ namespace Consulteur_PdT.Données
                         currentTaskParams.Graphics.DrawString(currentBeneficiaire.BDD_IND_STS, dataFont, dataTextBrush, col1, tempY, leftHoriz);
                         tempY += sautLigne;
                     }
-                    // The services line is shown only if TYP_SER is not "Non renseigné", even when
-                    // SER_ASS alone has a value.
-                    if ((currentBeneficiaire.BDD_TYP_SER + currentBeneficiaire.BDD_SER_ASS != string.Empty) && (currentBeneficiaire.BDD_TYP_SER != "Non renseigné"))
+                    if (((currentBeneficiaire.BDD_TYP_SER == "Non renseigné") ? string.Empty : currentBeneficiaire.BDD_TYP_SER) + currentBeneficiaire.BDD_SER_ASS != string.Empty)
                     {
                         currentTaskParams.Graphics.DrawString("Type de services associés :", fieldFont, fieldTextBrush, absoluteTab_Field, tempY, leftHoriz);
-                        currentTaskParams.Graphics.DrawString(currentBeneficiaire.BDD_TYP_SER, dataFont, dataTextBrush, col1, tempY, leftHoriz);
+                        currentTaskParams.Graphics.DrawString((currentBeneficiaire.BDD_TYP_SER == "Non renseigné") ? string.Empty : currentBeneficiaire.BDD_TYP_SER, dataFont, dataTextBrush, col1, tempY, leftHoriz);
 
                         currentTaskParams.Graphics.DrawString("Service associé :", fieldFont, fieldTextBrush, col3, tempY, leftHoriz);
                         currentTaskParams.Graphics.DrawString(currentBeneficiaire.BDD_SER_ASS, dataFont, dataTextBrush, col4, tempY, leftHoriz);
