@@ -338,10 +338,11 @@ namespace Consulteur_PdT
         {
             FormDonneesExperimentationsEU donneesEU = new FormDonneesExperimentationsEU();
             // The beneficiary goes in by ref together with the manual-entry flag, so the
-            // European-data window can change or replace currentBeneficiaire. This call does not
-            // mark the record as modified.
+            // European-data window can change or replace currentBeneficiaire. OK in manual entry
+            // marks the record as modified.
             donneesEU.InitializeView(TypeExperimentationEU.Beneficiaire, ref currentBeneficiaire, saisieManuelle);
-            donneesEU.ShowDialog();
+            if (donneesEU.ShowDialog() == DialogResult.OK && saisieManuelle)
+                SetModified(true);
         }
 
         /// <summary>
@@ -353,7 +354,8 @@ namespace Consulteur_PdT
             // This is the same window opened for the family side, with
             // TypeExperimentationEU.Famille.
             donneesEU.InitializeView(TypeExperimentationEU.Famille, ref currentBeneficiaire, saisieManuelle);
-            donneesEU.ShowDialog();
+            if (donneesEU.ShowDialog() == DialogResult.OK && saisieManuelle)
+                SetModified(true);
         }
 
         /// <summary>

@@ -46,10 +46,11 @@ namespace Consulteur_PdT
                     textBox_Assure_LibelleCodeSEF.Text = currentBeneficiaire.DonneesFamille.ServiceAMOFamille.LIB_COD_SEF;
                     if (currentBeneficiaire.DonneesFamille.ServiceAMOFamille.FLAG_DATE_SEF == KitIntegrateur.AccesKitInteg.TRUE)
                     {
-                        // A start of DateMin or an end of DateMax is shown as blank
-                        // instead of the raw bound.
-                        textBox_Assure_ServiceAMODu.Text = (currentBeneficiaire.DonneesFamille.ServiceAMOFamille.DEB_SEF == AccesKitInteg.DateMin ? string.Empty : currentBeneficiaire.DonneesFamille.ServiceAMOFamille.DEB_SEF);
-                        textBox_Assure_ServiceAMOAu.Text = (currentBeneficiaire.DonneesFamille.ServiceAMOFamille.FIN_SEF == AccesKitInteg.DateMax ? string.Empty : currentBeneficiaire.DonneesFamille.ServiceAMOFamille.FIN_SEF);
+                        // In read mode, a start of DateMin or an end of DateMax is shown as
+                        // blank instead of the raw bound. Manual entry shows and saves the raw
+                        // bounds.
+                        textBox_Assure_ServiceAMODu.Text = (!saisieManuelle && currentBeneficiaire.DonneesFamille.ServiceAMOFamille.DEB_SEF == AccesKitInteg.DateMin ? string.Empty : currentBeneficiaire.DonneesFamille.ServiceAMOFamille.DEB_SEF);
+                        textBox_Assure_ServiceAMOAu.Text = (!saisieManuelle && currentBeneficiaire.DonneesFamille.ServiceAMOFamille.FIN_SEF == AccesKitInteg.DateMax ? string.Empty : currentBeneficiaire.DonneesFamille.ServiceAMOFamille.FIN_SEF);
                     }
                 }
                 textBox_Assure_NumeroSerieCarte.Text = currentBeneficiaire.DonneesFamille.DonneesCarteVitale.NUM_CV;
@@ -493,10 +494,10 @@ namespace Consulteur_PdT
                         if (!(BDD.AccesBDD.ControleDesDonneesBeneficiaire(ref beneficiairesATester[0], ref beneficiaireExistant, ref properToDo)))
                         {
                             MessageBox.Show("Le bénéficiaire '" + currentBeneficiaire.DonneesBeneficiaire.InformationsBeneficiaire.NOM_USG_BEN + " " + currentBeneficiaire.DonneesBeneficiaire.InformationsBeneficiaire.PRM_USG_BEN + "' est déjà présent dans la base !", "ConsulteurPdT - Enregistrement impossible", MessageBoxButtons.OK, MessageBoxIcon.Error);
-                            // A duplicate returns true even though nothing was written. The caller
-                            // then enables printing, and the modified flag and the add mode stay
-                            // as they were, so saving again repeats the same duplicate check.
-                            return true;
+                            // A duplicate returns false, as any failed save: nothing was written,
+                            // the window stays open and the modified flag and the add mode stay as
+                            // they were, so saving again repeats the same duplicate check.
+                            return false;
                         }
                         BDD.AccesBDD.AjouterBeneficiaire(ref currentBeneficiaire);
                         break;

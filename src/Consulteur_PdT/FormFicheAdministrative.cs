@@ -333,8 +333,13 @@ namespace Consulteur_PdT
 
                 textBox_AMO_ExonerationsTicketModerateur.ReadOnly = false;
                 dataGridView_AMO_PeriodesCouverture.ReadOnly = false;
+                column_AMO_PeriodesCouvertureDu.ReadOnly = false;
+                column_AMO_PeriodesCouvertureAu.ReadOnly = false;
+                column_AMO_PeriodesCouvertureCode.ReadOnly = false;
                 dataGridView_AMO_PeriodesCouverture.Cursor = Cursors.IBeam;
                 dataGridView_AMO_PeriodesDeDroits.ReadOnly = false;
+                column_AMO_PeriodesDroitsAMODu.ReadOnly = false;
+                column_AMO_PeriodesDroitsAMOAu.ReadOnly = false;
                 dataGridView_AMO_PeriodesDeDroits.Cursor = Cursors.IBeam;
             }
 

@@ -17,7 +17,7 @@ namespace ConsulteurPdT.Tests
     public class FicheTests
     {
         [Fact]
-        public void LesCoordonneesSaisiesArriventDansLaFicheEnregistree()
+        public void LesDonneesSaisiesArriventDansLaFicheEnregistree()
         {
             // Le programme écrit et relit les dates au format français (jj/mm/aaaa).
             CultureInfo culture = Thread.CurrentThread.CurrentCulture;
@@ -35,15 +35,40 @@ namespace ConsulteurPdT.Tests
                 benef.DonneesBeneficiaire.InformationsBeneficiaire.BEN_RNG = "1";
                 benef.DonneesFamille.InformationsFamille.NIR_ASS = "2800475123456";
                 benef.DonneesFamille.InformationsFamille.CLE_ASS = "12";
-                // Une période de droits sans fin, comme après "Dupliquer" d'une fiche lue sur carte.
+                // Une période de droits et un service AMO sans limite, comme après "Dupliquer" d'une fiche lue sur carte.
                 benef.DonneesBeneficiaire.InformationsBeneficiaire.DAMO_DEB_1 = "01/01/2020";
                 benef.DonneesBeneficiaire.InformationsBeneficiaire.DAMO_FIN_1 = AccesKitInteg.DateMax;
+                benef.DonneesFamille.ServiceAMOFamille.DEB_SEF = AccesKitInteg.DateMin;
+                benef.DonneesFamille.ServiceAMOFamille.FIN_SEF = AccesKitInteg.DateMax;
+                // AMC : numéro EDI, mutuelle "771234" dont le numéro prolonge une autre entrée avant elle, période CMU.
+                var comp = benef.DonneesBeneficiaire.DonnesComplementaires;
+                comp.TYP_COMP = "2";
+                comp.CPL_EDI = "12345678901234567";
+                comp.NUM_AMC_MUT = "771234";
+                comp.DCMU_DEB_1 = "01/01/2024";
+                comp.DCMU_FIN_1 = "31/12/2024";
+                foreach (string numero in new[] { "77123456", "771234" })
+                {
+                    Mutuelle mutuelle = new Mutuelle { BDD_NUM_MUT = numero, BDD_NOM_MUT = "M" + numero };
+                    Assert.True(AccesBDD.AjouterMutuelle(ref mutuelle));
+                }
                 Assert.True(AccesBDD.AjouterBeneficiaire(ref benef));
                 AccesBDD.Save();
 
                 FormFicheAdministrative fiche = new FormFicheAdministrative();
                 fiche.InitializeView(null, TypeFormFicheAdministrative.Modification, AccesBDD.LireBeneficiaire(benef.id));
                 FieldInfo courant = typeof(FormFicheAdministrative).GetField("currentBeneficiaire", BindingFlags.NonPublic | BindingFlags.Instance);
+
+                // Les cellules des périodes se saisissent (EditOnEnter) ; modifier une période CMU existante marque la fiche modifiée.
+                DataGridView cmu = Outils.Champ<DataGridView>(Outils.Champ<UserControl>(Outils.Champ<Panel>(fiche, "panel_AMC_UserControl").Controls[0], "userControlPeriodeDeDroitsCMU"), "dataGridViewPeriodesDeDroits");
+                cmu.CurrentCell = cmu[1, 0];
+                Assert.True(cmu.IsCurrentCellInEditMode);
+                Assert.True(fiche.IsModified);
+                cmu.EditingControl.Text = "31/12/2025";
+                Assert.True(cmu.EndEdit());
+                DataGridView amo = Outils.Champ<DataGridView>(fiche, "dataGridView_AMO_PeriodesDeDroits");
+                amo.CurrentCell = amo[0, 0];
+                Assert.True(amo.IsCurrentCellInEditMode);
 
                 // Chemin OK de buttonModifierCoordonneesSaisies_Click, sans ShowDialog.
                 FormSaisieCoordonnees saisie = new FormSaisieCoordonnees();
@@ -62,7 +87,9 @@ namespace ConsulteurPdT.Tests
                 Beneficiaire relu = AccesBDD.LireBeneficiaire(benef.id);
                 Assert.Equal(new[] { "3 rue des Lilas", "69003", "Lyon", "0478000001", "0600000002" },
                              new[] { relu.BDD_ADR_BEN, relu.BDD_CP_BEN, relu.BDD_VILLE_BEN, relu.BDD_TEL1_BEN, relu.BDD_TEL2_BEN });
-                Assert.Equal(AccesKitInteg.DateMax, relu.DonneesBeneficiaire.InformationsBeneficiaire.DAMO_FIN_1);
+                Assert.Equal(new[] { AccesKitInteg.DateMax, AccesKitInteg.DateMin, AccesKitInteg.DateMax, "12345678901234567", "771234", "31/12/2025" },
+                             new[] { relu.DonneesBeneficiaire.InformationsBeneficiaire.DAMO_FIN_1, relu.DonneesFamille.ServiceAMOFamille.DEB_SEF, relu.DonneesFamille.ServiceAMOFamille.FIN_SEF,
+                                     relu.DonneesBeneficiaire.DonnesComplementaires.CPL_EDI, relu.DonneesBeneficiaire.DonnesComplementaires.NUM_AMC_MUT, relu.DonneesBeneficiaire.DonnesComplementaires.DCMU_FIN_1 });
                 fiche.Dispose();
             }
             finally

@@ -210,8 +210,9 @@ namespace Consulteur_PdT.Consultation_bénéficiaires.Fiche_administrative
             }
             else if (listeMutuelles.Length >= 1)
             {
-                // When several mutuelles share the number, the first one returned is used.
-                return listeMutuelles[0];
+                // The mutuelle whose number is the one typed is used; otherwise the first one
+                // whose number starts with it.
+                return Array.Find(listeMutuelles, m => m.BDD_NUM_MUT == textBoxNumero.Text) ?? listeMutuelles[0];
             }
             else
             {

@@ -103,9 +103,10 @@ namespace Consulteur_PdT.Consultation_bénéficiaires.Fiche_administrative.AMC {
         }
 
         private void InitializeDonneesSupplementaires() {
-            // The EDI number is loaded only when one of the three EDI flags is set. Otherwise,
-            // outside manual entry, the box and its label are disabled.
-            if (this.currentBeneficiaire.DonneesBeneficiaire.DonnesComplementaires.FLAG_EDI_TYPE_AUTRE == AccesKitInteg.TRUE
+            // The EDI number is loaded in manual entry or when one of the three EDI flags is set.
+            // Otherwise the box and its label are disabled.
+            if (saisieManuelle
+                || this.currentBeneficiaire.DonneesBeneficiaire.DonnesComplementaires.FLAG_EDI_TYPE_AUTRE == AccesKitInteg.TRUE
                 || this.currentBeneficiaire.DonneesBeneficiaire.DonnesComplementaires.FLAG_EDI_TYPE1 == AccesKitInteg.TRUE
                 || this.currentBeneficiaire.DonneesBeneficiaire.DonnesComplementaires.FLAG_EDI_TYPE2 == AccesKitInteg.TRUE) {
                 textBoxNumeroComplementaireEDI.Text =

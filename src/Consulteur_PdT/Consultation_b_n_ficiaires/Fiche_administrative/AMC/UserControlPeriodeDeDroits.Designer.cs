@@ -107,6 +107,7 @@ namespace Consulteur_PdT.Consultation_bénéficiaires.Fiche_administrative.AMC
             this.dataGridViewPeriodesDeDroits.ScrollBars = System.Windows.Forms.ScrollBars.Vertical;
             this.dataGridViewPeriodesDeDroits.Size = new System.Drawing.Size(318, 105);
             this.dataGridViewPeriodesDeDroits.TabIndex = 0;
+            this.dataGridViewPeriodesDeDroits.CellBeginEdit += new System.Windows.Forms.DataGridViewCellCancelEventHandler(this.dataGridViewPeriodesDeDroits_CellBeginEdit);
             this.dataGridViewPeriodesDeDroits.UserAddedRow += new System.Windows.Forms.DataGridViewRowEventHandler(this.dataGridViewPeriodesDeDroits_UserAddedRow);
             this.dataGridViewPeriodesDeDroits.SelectionChanged += new System.EventHandler(this.dataGridViewPeriodesDeDroits_SelectionChanged);
             // 

@@ -95,6 +95,8 @@ namespace Consulteur_PdT.Consultation_bénéficiaires.Fiche_administrative.AMC
                     dataGridViewPeriodesDeDroits.AllowUserToDeleteRows = true;
                 }
                 dataGridViewPeriodesDeDroits.ReadOnly = false;
+                column_AMO_PeriodesDroitsAMODu.ReadOnly = false;
+                column_AMO_PeriodesDroitsAMOAu.ReadOnly = false;
                 dataGridViewPeriodesDeDroits.Cursor = Cursors.IBeam;
                 labelPeriodesDeDroits.Visible = false;
             }
@@ -180,14 +182,23 @@ namespace Consulteur_PdT.Consultation_bénéficiaires.Fiche_administrative.AMC
         }
 
         /// <summary>
-        /// Raised only for rows the user adds, so this is where manual entry marks the control
-        /// modified.
+        /// Raised only for rows the user adds; with CellBeginEdit below, this is where manual
+        /// entry marks the control modified.
         /// </summary>
         private void dataGridViewPeriodesDeDroits_UserAddedRow(object sender, DataGridViewRowEventArgs e)
         {
             IsModified = true;
             if (dataGridViewPeriodesDeDroits.Rows.Count == 4) //le conteneur peut accepter 3 périodes + la ligne d'ajout
                 dataGridViewPeriodesDeDroits.AllowUserToAddRows = false;
+        }
+
+        /// <summary>
+        /// Editing an existing period marks the control modified, as soon as a cell enters edit
+        /// mode.
+        /// </summary>
+        private void dataGridViewPeriodesDeDroits_CellBeginEdit(object sender, DataGridViewCellCancelEventArgs e)
+        {
+            IsModified = true;
         }
         #endregion
 

@@ -116,6 +116,7 @@ namespace Consulteur_PdT.Consultation_bénéficiaires.Fiche_administrative.Attes
                 currentBeneficiaire.BDD_GAR_EFF_5 = string.Empty;
                 currentBeneficiaire.BDD_GAR_EFF_6 = string.Empty;
                 currentBeneficiaire.BDD_GAR_EFF_7 = string.Empty;
+                currentBeneficiaire.BDD_GAR_EFF_8 = string.Empty;
                 currentBeneficiaire.BDD_TAUX_GAR_EFF_1 = string.Empty;
                 currentBeneficiaire.BDD_TAUX_GAR_EFF_2 = string.Empty;
                 currentBeneficiaire.BDD_TAUX_GAR_EFF_3 = string.Empty;
@@ -123,6 +124,7 @@ namespace Consulteur_PdT.Consultation_bénéficiaires.Fiche_administrative.Attes
                 currentBeneficiaire.BDD_TAUX_GAR_EFF_5 = string.Empty;
                 currentBeneficiaire.BDD_TAUX_GAR_EFF_6 = string.Empty;
                 currentBeneficiaire.BDD_TAUX_GAR_EFF_7 = string.Empty;
+                currentBeneficiaire.BDD_TAUX_GAR_EFF_8 = string.Empty;
 
                 currentBeneficiaire.BDD_IND_STS = string.Empty;
                 currentBeneficiaire.BDD_IND_TRT = string.Empty;
