@@ -47,6 +47,7 @@ namespace Consulteur_PdT
 		private Vue vueCourante;
 		private bool configOK;
 		private bool versionLecteurOK;
+		private bool bRAZ;
 		
 		#region UserControl
 		private Consulteur_PdT.IHM.Caisses.UserControlCaisses UCCaisses = new Consulteur_PdT.IHM.Caisses.UserControlCaisses();
@@ -519,8 +520,6 @@ namespace Consulteur_PdT
 		/// </summary>
 		private void ChangeVue(Vue vueAAfficher)
 		{
-			bool bRAZ = false;
-			
 			// Choosing the current view does nothing, so the beneficiaries view is not reloaded.
 			if (vueAAfficher == vueCourante) { return; }
 			
@@ -560,9 +559,14 @@ namespace Consulteur_PdT
 					break;
 					
 				case Vue.Parametrage:
-					// Read before Controls.Clear removes the settings control. It is only passed
-					// on when the target is the beneficiaries view.
-					bRAZ = (groupBoxPrincipale.Controls["UserControlParametres"] as UserControlParametres).resetBenefs;
+					// Read before Controls.Clear removes the settings control. It is kept until the
+					// beneficiaries view is next shown; the other lists are reloaded now.
+					if ((groupBoxPrincipale.Controls["UserControlParametres"] as UserControlParametres).resetBenefs) {
+						bRAZ = true;
+						UCCaisses.InitializeView();
+						UCMedecins.InitializeView();
+						UCMutuelles.InitializeView();
+					}
 					buttonParametrage.Font = PoliceNormale;
 					break;
 					
@@ -586,6 +590,7 @@ namespace Consulteur_PdT
 					// view.
 					appConfig = LoadAppConfig();
 					UCConsultationBeneficiaires.UpdateView(appConfig, bRAZ);
+					bRAZ = false;
 					groupBoxPrincipale.Controls.Add(UCConsultationBeneficiaires);
 					groupBoxPrincipale.Text = "Consultation des bénéficiaires";
 					Text = titreCommun + " - Consultation des bénéficiaires";

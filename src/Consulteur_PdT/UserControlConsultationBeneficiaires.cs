@@ -865,7 +865,7 @@ namespace Consulteur_PdT
                     // opened twice.
                     foreach (Form iter in this.ParentForm.OwnedForms)
                     {
-                        if (iter.Tag == formFicheAdmin.Tag)
+                        if (Equals(iter.Tag, formFicheAdmin.Tag))
                         {
                             alreadyOpenedForm = iter;
                             alreadyOpened = true;

@@ -77,6 +77,37 @@ namespace ConsulteurPdT.Tests
         }
 
         [Fact]
+        public void UneFicheDejaOuverteEstRestaureeApresUneNouvelleRecherche()
+        {
+            Outils.NouvelleBase();
+            Beneficiaire[] enBase = { Benef("MARTIN", "01/01/2020", "") };
+            Assert.True(AccesBDD.AjouterBeneficiaires(ref enBase));
+            Form principale = new Form();
+            UserControlConsultationBeneficiaires vue = Vue();
+            principale.Controls.Add(vue);
+            vue.InitializeView(new AppConfig());
+            Outils.Champ<RadioButton>(vue, "radioButtonListeComplete").Checked = true;
+            DataGridView grille = Outils.Champ<DataGridView>(vue, "dataGridViewListeBeneficiaires");
+            try
+            {
+                // Chaque recherche refait les identifiants des lignes : la fiche réduite est rouverte.
+                for (int i = 0; i < 2; i++)
+                {
+                    Outils.Appeler(vue, "buttonRechercher_Click", null, null);
+                    grille.Rows[0].Selected = true;
+                    Outils.Appeler(vue, "buttonConsulter_Click", null, null);
+                    if (i == 0) principale.OwnedForms[0].WindowState = FormWindowState.Minimized;
+                }
+                Assert.Equal(FormWindowState.Normal, Assert.Single(principale.OwnedForms).WindowState);
+            }
+            finally
+            {
+                foreach (Form fiche in principale.OwnedForms) fiche.Dispose();
+                principale.Dispose();
+            }
+        }
+
+        [Fact]
         public void UnRetourDeVisiteRemplaceConserveEtAjouteLesFiches()
         {
             Outils.NouvelleBase();

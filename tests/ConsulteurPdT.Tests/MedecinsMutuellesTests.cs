@@ -1,7 +1,9 @@
 using System;
 using System.IO;
+using System.Linq;
 using System.Windows.Forms;
 using Consulteur_PdT.BDD;
+using Consulteur_PdT.IHM.Caisses;
 using Consulteur_PdT.IHM.Médecins;
 using Consulteur_PdT.IHM.Mutuelles;
 using Consulteur_PdT.Validation;
@@ -58,6 +60,35 @@ namespace ConsulteurPdT.Tests
 
             Mutuelle lue = AccesBDD.RechercherMutuelles(ModeRecherche.Nom, "mutuelle")[0];
             Assert.Equal(new[] { "12345678", "MUTUELLE DU CENTRE", "Lyon" }, new[] { lue.BDD_NUM_MUT, lue.BDD_NOM_MUT, lue.BDD_VILLE_MUT });
+        }
+
+        [Fact]
+        public void LesSelecteursDeLaFicheListentSansLeMedecinSupprimeEtNeSuppriment()
+        {
+            Medecin martin = new Medecin { BDD_NOM_MED = "MARTIN", BDD_SPE_MED = "01" }, durand = new Medecin { BDD_NOM_MED = "DURAND", BDD_SPE_MED = "01" };
+            Mutuelle mutuelle = new Mutuelle { BDD_NUM_MUT = "12345678" };
+            Caisse caisse = new Caisse { BDD_RGG_COD = "01", BDD_RTT_CAI = "751", BDD_RTT_UGE = "0001" };
+            Assert.True(AccesBDD.AjouterMedecin(ref martin) && AccesBDD.AjouterMedecin(ref durand) && AccesBDD.AjouterMutuelle(ref mutuelle) && AccesBDD.AjouterCaisse(ref caisse));
+            Assert.True(AccesBDD.SupprimerElementBDD(TypeObjetBDD.Medecin, martin.id));
+
+            // Le médecin de la fiche a été supprimé : la recherche normale liste les autres.
+            UserControlMedecins medecins = new UserControlMedecins();
+            medecins.InitializeView(martin.id);
+            Assert.Equal(durand.id, medecins.IdMedecinSelectionne);
+            Assert.Equal("DURAND", Assert.Single(Outils.Champ<DataGridView>(medecins, "dataGridViewListeMedecins").Rows.Cast<DataGridViewRow>()).Cells[0].Value);
+
+            // Ni la touche Suppr ni le menu de la ligne ne suppriment depuis un sélecteur.
+            UserControlMutuelles mutuelles = new UserControlMutuelles();
+            mutuelles.InitializeView(mutuelle.id);
+            UserControlCaisses caisses = new UserControlCaisses();
+            caisses.InitializeView(caisse.id);
+            foreach (var (liste, grille) in new (UserControl, string)[] { (medecins, "dataGridViewListeMedecins"), (mutuelles, "dataGridViewListeMutuelles"), (caisses, "dataGridViewListeCaisses") })
+            {
+                Outils.Champ<DataGridView>(liste, grille).Rows[0].Selected = true;
+                Outils.Appeler(liste, grille + "_KeyDown", null, new KeyEventArgs(Keys.Delete));
+                Outils.Appeler(liste, "ContextMenuStrip_ItemClicked", null, new ToolStripItemClickedEventArgs(new ToolStripMenuItem("Supprimer")));
+            }
+            Assert.True(AccesBDD.LireMedecin(durand.id) != null && AccesBDD.LireMutuelle(mutuelle.id) != null && AccesBDD.LireCaisse(caisse.id) != null);
         }
 
         [Fact]

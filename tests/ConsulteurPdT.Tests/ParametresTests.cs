@@ -1,4 +1,5 @@
 using System;
+using System.ComponentModel;
 using System.Configuration;
 using System.IO;
 using System.Linq;
@@ -7,6 +8,7 @@ using System.Windows.Forms;
 using Consulteur_PdT;
 using Consulteur_PdT.BDD;
 using Consulteur_PdT.IHM.Caisses;
+using Consulteur_PdT.IHM.Médecins;
 using Consulteur_PdT.KitIntegrateur;
 using Xunit;
 
@@ -99,6 +101,58 @@ namespace ConsulteurPdT.Tests
                 Assert.Equal(dossier, config.Lecteur_RepertoireDeDonnees);
             }
             finally { champDossier.SetValue(null, dossierOrigine); }
+        }
+
+        [Fact]
+        public void ApresUnChangementDeDonneesLesListesSontRelues()
+        {
+            FieldInfo champDossier = typeof(FormGeneral).GetField("m_adpCommonApplicationData", BindingFlags.NonPublic | BindingFlags.Static);
+            object dossierOrigine = champDossier.GetValue(null);
+            string repertoire = Environment.CurrentDirectory, parametres = NouveauDossier();
+            File.Copy(Path.Combine(Outils.DossierProgramme, "Parametres.config"), Path.Combine(parametres, FormGeneral.rfpConfigFile));
+            // The program starts on a base holding a beneficiary of today and a doctor.
+            string dossier = Outils.NouvelleBase();
+            AccesBDD.BDD_FLAG_BASE_INIT = true;
+            Beneficiaire[] benefs = { new Beneficiaire() };
+            benefs[0].DonneesConsultation.DATE_ENREG = DateTime.Now.ToShortDateString();
+            benefs[0].DonneesBeneficiaire.InformationsBeneficiaire.NAIS_BEN = "21/04/1980";
+            Medecin medecin = new Medecin { BDD_NOM_MED = "MARTIN", BDD_SPE_MED = "01" };
+            Assert.True(AccesBDD.AjouterBeneficiaires(ref benefs) && AccesBDD.AjouterMedecin(ref medecin));
+            FormGeneral general = null;
+            try
+            {
+                champDossier.SetValue(null, parametres);
+                Environment.CurrentDirectory = Outils.DossierProgramme;
+                FormGeneral.SaveAppConfig(new AppConfig { Performance_NDerniersJours = 1, Lecteur_RepertoireDeDonnees = dossier, Lecteur_KitIntegrateur = Path.Combine(Outils.DossierProgramme, FormGeneral.rfpDechargeur) });
+                general = new FormGeneral();
+                // Unhooked from the reader, which other tests run: the constructor hooks it again.
+                AccesKitInteg.BackgroundWorker.DoWork -= (DoWorkEventHandler)Delegate.CreateDelegate(typeof(DoWorkEventHandler), typeof(AccesKitInteg).GetMethod("backgroundWorker_DoWork", BindingFlags.NonPublic | BindingFlags.Static));
+                UserControlConsultationBeneficiaires vueBenefs = Outils.Champ<UserControlConsultationBeneficiaires>(general, "UCConsultationBeneficiaires");
+                AccesKitInteg.BackgroundWorker.RunWorkerCompleted -= (RunWorkerCompletedEventHandler)Delegate.CreateDelegate(typeof(RunWorkerCompletedEventHandler), vueBenefs, "BackgroundWorker_RunWorkerCompleted");
+                DataGridView benefsListes = Outils.Champ<DataGridView>(vueBenefs, "dataGridViewListeBeneficiaires");
+                UserControlMedecins vueMedecins = Outils.Champ<UserControlMedecins>(general, "UCMedecins");
+                int specialites = Outils.Champ<ComboBox>(vueMedecins, "comboBoxSpecialite").Items.Count;
+                Assert.Single(benefsListes.Rows);
+
+                // In Paramétrage, the data folder goes to another base, then Médecins, then the beneficiaries.
+                Outils.Appeler(general, "ChangeVue", Vue.Parametrage);
+                Outils.NouvelleBase();
+                medecin = new Medecin { BDD_NOM_MED = "DURAND", BDD_SPE_MED = "01" };
+                Assert.True(AccesBDD.AjouterMedecin(ref medecin));
+                Outils.Champ<GroupBox>(general, "groupBoxPrincipale").Controls.OfType<UserControlParametres>().Single().resetBenefs = true;
+                Outils.Appeler(general, "ChangeVue", Vue.Medecins);
+                Assert.Equal("DURAND", Assert.Single(Outils.Champ<DataGridView>(vueMedecins, "dataGridViewListeMedecins").Rows.Cast<DataGridViewRow>()).Cells[0].Value);
+                Assert.Equal(specialites, Outils.Champ<ComboBox>(vueMedecins, "comboBoxSpecialite").Items.Count);
+                Outils.Appeler(general, "ChangeVue", Vue.ConsultBeneficiaires);
+                Assert.Empty(benefsListes.Rows);
+            }
+            finally
+            {
+                Application.RemoveMessageFilter(general);
+                general?.Dispose();
+                champDossier.SetValue(null, dossierOrigine);
+                Environment.CurrentDirectory = repertoire;
+            }
         }
 
         /// <summary>A record of the earlier version's data files (2761 characters), with its identity fields.</summary>

@@ -55,10 +55,11 @@ namespace Consulteur_PdT.IHM
             // Other messages still pass.
             if (this.readOnly)
             {
-                // These are the standard Win32 message codes: 0x0100, 0x0102, 0x0200 to 0x0203,
-                // 0x020A, 0x02A1 and 0x02A3.
+                // These are the standard Win32 message codes: 0x0100, 0x0102, 0x0104, 0x0200 to
+                // 0x0203, 0x020A, 0x02A1 and 0x02A3.
                 const int WM_KEYDOWN = 256;
                 const int WM_CHAR = 258;
+                const int WM_SYSKEYDOWN = 260;
                 const int WM_MOUSEWHEEL = 522;
                 const int WM_MOUSEMOVE = 512;
                 const int WM_LBUTTONDOWN = 513;
@@ -69,7 +70,7 @@ namespace Consulteur_PdT.IHM
 
                 if (m.Msg == WM_MOUSEMOVE || m.Msg == WM_LBUTTONDOWN || m.Msg == WM_LBUTTONUP ||
                     m.Msg == WM_LBUTTONDBLCLK || m.Msg == WM_MOUSEHOVER || m.Msg == WM_MOUSELEAVE ||
-                    m.Msg == WM_KEYDOWN || m.Msg == WM_CHAR || m.Msg == WM_MOUSEWHEEL)
+                    m.Msg == WM_KEYDOWN || m.Msg == WM_CHAR || m.Msg == WM_SYSKEYDOWN || m.Msg == WM_MOUSEWHEEL)
                 {
                     return;
                 }

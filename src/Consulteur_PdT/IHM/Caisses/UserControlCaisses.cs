@@ -297,7 +297,7 @@ namespace Consulteur_PdT.IHM.Caisses
         {
             // The row is captured before the dialog, so the deletion targets the row shown in the
             // question.
-            if (this.dataGridViewListeCaisses.SelectedRows.Count == 1)
+            if (!this.ModeSelectionActive && this.dataGridViewListeCaisses.SelectedRows.Count == 1)
             {
                 DataGridViewRow row = this.dataGridViewListeCaisses.SelectedRows[0];
                 // Cells are read by column index, not display order, so moving columns does not

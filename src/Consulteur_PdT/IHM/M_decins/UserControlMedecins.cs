@@ -129,7 +129,7 @@ namespace Consulteur_PdT.IHM.Médecins
 
         private void buttonSupprimer_Click(object sender, EventArgs e)
         {
-            if (dataGridViewListeMedecins.SelectedRows.Count == 1)
+            if (!ModeSelectionActive && dataGridViewListeMedecins.SelectedRows.Count == 1)
             {
                 // On demande une confirmation de suppression et,
                 // si elle est acceptée, on supprime le médecin
@@ -299,7 +299,7 @@ namespace Consulteur_PdT.IHM.Médecins
         internal void InitializeView()
         {
             // comboBoxSpecialite
-            comboBoxSpecialite.Items.AddRange(Validation.ListeSpecialites.Items);
+            if (comboBoxSpecialite.Items.Count == 0) comboBoxSpecialite.Items.AddRange(Validation.ListeSpecialites.Items);
             comboBoxSpecialite.SelectedItem = Validation.ListeSpecialites.ItemAucune;
 
             // On recherche tous les médecins
@@ -318,17 +318,17 @@ namespace Consulteur_PdT.IHM.Médecins
             // Affiche juste le médecin dont l'identifiant est "id"
             if (id != string.Empty)
             {
-                // If no doctor has this id, the grid stays empty and no search is run.
-                this.idMedecinSelectionne = id;
-                Medecin medecin = AccesBDD.LireMedecin(this.idMedecinSelectionne);
+                // If no doctor has this id, the normal search below lists the doctors.
+                Medecin medecin = AccesBDD.LireMedecin(id);
                 if (medecin != null)
                 {
+                    this.idMedecinSelectionne = id;
                     this.AddMedecinRow(medecin);
                     return;
                 }
             }
             // ...ou on fait une recherche normale
-            else this.buttonRechercher_Click(null, null);
+            this.buttonRechercher_Click(null, null);
         }
 
         #endregion

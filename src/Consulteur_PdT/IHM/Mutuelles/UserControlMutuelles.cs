@@ -65,8 +65,8 @@ namespace Consulteur_PdT.IHM.Mutuelles
         /// <param name="id">Identifiant unique de la mutuelle.</param>
         internal void InitializeView(string id)
         {
-            // Only the double-click handler reads this flag. Enter, Delete and the context menu
-            // still open the edit form or delete.
+            // The double-click handler and the deletion read this flag. Enter and the context menu
+            // still open the edit form.
             this.ModeSelectionActive = true;
 
             // An empty id falls back to the default search. Otherwise only this insurer's row is
@@ -127,7 +127,7 @@ namespace Consulteur_PdT.IHM.Mutuelles
         private void buttonSupprimer_Click(object sender, EventArgs e)
         {
             // MultiSelect is false, so the count is 0 or 1.
-            if (dataGridViewListeMutuelles.SelectedRows.Count == 1)
+            if (!this.ModeSelectionActive && dataGridViewListeMutuelles.SelectedRows.Count == 1)
             {
                 DataGridViewRow selectedRow = dataGridViewListeMutuelles.SelectedRows[0];
 

@@ -71,6 +71,7 @@ namespace Consulteur_PdT.IHM.Consultation_bénéficiaires.Fiche_administrative
             this.Controls.Add(this.buttonAucun);
             this.Controls.Add(this.buttonSelectionner);
             this.Icon = ((System.Drawing.Icon)(resources.GetObject("$this.Icon")));
+            this.KeyPreview = true;
             this.MaximizeBox = false;
             this.MinimizeBox = false;
             this.MinimumSize = new System.Drawing.Size(800, 600);
