@@ -331,9 +331,10 @@ namespace Consulteur_PdT
 
         private void dataGridView_AMO_PeriodesCouverture_CellBeginEdit(object sender, DataGridViewCellCancelEventArgs e)
         {
-            // The record is flagged as soon as a cell enters edit mode, even if its value ends up
-            // unchanged.
-            SetModified(true);
+            // The record is flagged as soon as the user puts a cell in edit mode, even if its value
+            // ends up unchanged. Mono also begins an edit when the grid is bound, without focus.
+            if ((sender as DataGridView).ContainsFocus)
+                SetModified(true);
         }
 
         private void textBox_NoEnter(object sender, KeyEventArgs e)

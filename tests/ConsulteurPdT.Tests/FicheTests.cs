@@ -59,8 +59,13 @@ namespace ConsulteurPdT.Tests
                 fiche.InitializeView(null, TypeFormFicheAdministrative.Modification, AccesBDD.LireBeneficiaire(benef.id));
                 FieldInfo courant = typeof(FormFicheAdministrative).GetField("currentBeneficiaire", BindingFlags.NonPublic | BindingFlags.Instance);
 
+                // Ouverte, la fiche n'est pas modifiée (Mono commence une édition des grilles à leur liaison, sans focus).
+                fiche.Show();
+                Assert.False(fiche.IsModified);
                 // Les cellules des périodes se saisissent (EditOnEnter) ; modifier une période CMU existante marque la fiche modifiée.
+                Outils.Champ<TabControl>(fiche, "tabControlAdministratif").SelectedTab = Outils.Champ<TabPage>(fiche, "tabPageAMC");
                 DataGridView cmu = Outils.Champ<DataGridView>(Outils.Champ<UserControl>(Outils.Champ<Panel>(fiche, "panel_AMC_UserControl").Controls[0], "userControlPeriodeDeDroitsCMU"), "dataGridViewPeriodesDeDroits");
+                cmu.Focus();
                 cmu.CurrentCell = cmu[1, 0];
                 Assert.True(cmu.IsCurrentCellInEditMode);
                 Assert.True(fiche.IsModified);

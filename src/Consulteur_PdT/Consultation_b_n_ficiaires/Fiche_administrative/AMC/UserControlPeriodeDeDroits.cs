@@ -193,12 +193,13 @@ namespace Consulteur_PdT.Consultation_bénéficiaires.Fiche_administrative.AMC
         }
 
         /// <summary>
-        /// Editing an existing period marks the control modified, as soon as a cell enters edit
-        /// mode.
+        /// Editing an existing period marks the control modified, as soon as the user puts a cell
+        /// in edit mode (Mono also begins an edit when the grid is bound, without focus).
         /// </summary>
         private void dataGridViewPeriodesDeDroits_CellBeginEdit(object sender, DataGridViewCellCancelEventArgs e)
         {
-            IsModified = true;
+            if (dataGridViewPeriodesDeDroits.ContainsFocus)
+                IsModified = true;
         }
         #endregion
 
