@@ -2155,10 +2155,11 @@ namespace Consulteur_PdT.Données
                         currentTaskParams.Graphics.DrawString(currentBeneficiaire.BDD_IND_STS, dataFont, dataTextBrush, col1, tempY, leftHoriz);
                         tempY += sautLigne;
                     }
-                    if (((currentBeneficiaire.BDD_TYP_SER == "Non renseigné") ? string.Empty : currentBeneficiaire.BDD_TYP_SER) + currentBeneficiaire.BDD_SER_ASS != string.Empty)
+                    string typeServices = (currentBeneficiaire.BDD_TYP_SER == "Non renseigné") ? string.Empty : currentBeneficiaire.BDD_TYP_SER;
+                    if (typeServices + currentBeneficiaire.BDD_SER_ASS != string.Empty)
                     {
                         currentTaskParams.Graphics.DrawString("Type de services associés :", fieldFont, fieldTextBrush, absoluteTab_Field, tempY, leftHoriz);
-                        currentTaskParams.Graphics.DrawString((currentBeneficiaire.BDD_TYP_SER == "Non renseigné") ? string.Empty : currentBeneficiaire.BDD_TYP_SER, dataFont, dataTextBrush, col1, tempY, leftHoriz);
+                        currentTaskParams.Graphics.DrawString(typeServices, dataFont, dataTextBrush, col1, tempY, leftHoriz);
 
                         currentTaskParams.Graphics.DrawString("Service associé :", fieldFont, fieldTextBrush, col3, tempY, leftHoriz);
                         currentTaskParams.Graphics.DrawString(currentBeneficiaire.BDD_SER_ASS, dataFont, dataTextBrush, col4, tempY, leftHoriz);
